@@ -1,0 +1,83 @@
+using Dormerix.Core.Domain;
+using Dormerix.Core.Domain.Model;
+using Dormerix.Service;
+using Dormerix.Web.Models.Forms;
+
+namespace Dormerix.Web.Helpers.Mappers
+{
+    /// <summary>
+    /// Forms are copied onto new ScheduleE objects, and obligation calculations are handed to the
+    /// schedule service.
+    /// </summary>
+    public class ScheduleEMapper : AutoFormMapper<ScheduleE, ScheduleEForm>, IScheduleEMapper
+    {
+        private readonly IScheduleEService scheduleEService;
+
+        public ScheduleEMapper(IScheduleERepository repository, IScheduleEService scheduleEService)
+            : base(repository)
+        {
+            this.scheduleEService = scheduleEService;
+        }
+
+        protected override void MapToModel(ScheduleEForm message, ScheduleE model)
+        {
+            // Every field is assigned directly from the form, with no defaults or conversion.
+            model.AmountsPaidPerMonth = message.AmountsPaidPerMonth;
+            model.AmountsReceivedPerMonth = message.AmountsReceivedPerMonth;
+            model.ChildrenCounted = message.ChildrenCounted;
+            model.ChildrenRecieved = message.ChildrenRecieved;
+            model.CountyId = message.CountyId;
+            model.DateCreated = message.DateCreated;
+            model.DayCareCost = message.DayCareCost;
+            model.DiscretionaryImcome = message.DiscretionaryImcome;
+            model.DurationOrder = message.DurationOrder;
+            model.FamilyId = message.FamilyId;
+            model.HasDayCareCost = message.HasDayCareCost;
+            model.HasHealthInsurance = message.HasHealthInsurance;
+            model.HealthInsurance = message.HealthInsurance;
+            model.MedicalCost = message.MedicalCost;
+            model.NumberoveNightsFamilyByHispano = message.NumberoveNightsFamilyByHispano;
+            model.NumberoveNightsFamilyByNonPlaintiff = message.NumberoveNightsFamilyByNonPlaintiff;
+            model.OtherMedicalCost = message.OtherMedicalCost;
+            model.ParentId = message.ParentId;
+            model.TaxableIncome = message.TaxableIncome;
+            // The form's UncollecterdSupport feeds the model's UncollectedSupport, so renaming
+            // either side means updating this line.
+            model.UncollectedSupport = message.UncollecterdSupport;
+        }
+
+        public ScheduleEForm Map(ScheduleE schedule)
+        {
+            return Map<ScheduleE, ScheduleEForm>(schedule);
+        }
+
+        public ScheduleEForm[] Map(ScheduleE[] schedule)
+        {
+            return Map<ScheduleE[], ScheduleEForm[]>(schedule);
+        }
+
+        /// <summary>
+        /// The whole array goes to the service in one call. The mapper adds no logic of its own.
+        /// </summary>
+        public ScheduleEChildrenForm GetObligationForIncome(ScheduleE[] message)
+        {
+            return scheduleEService.GetObligationForIncome(message);
+        }
+
+        public ScheduleEChildrenForm GetObligationForIncome(ScheduleE schedule)
+        { 
+            return scheduleEService.GetObligationForIncome(schedule);
+        }
+
+
+        /// <summary>
+        /// This always returns a new ScheduleE; nothing is loaded from the repository.
+        /// </summary>
+        public override ScheduleE Map(ScheduleEForm form)
+        {
+            ScheduleE model = new ScheduleE();
+            MapToModel(form, model);
+            return model;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using Dormerix.Core.Domain;
+using Dormerix.Core.Domain.Model;
+using Dormerix.Web.Models.Forms;
+
+namespace Dormerix.Web.Helpers.Mappers
+{
+    /// <summary>
+    /// Worksheet totals are copied from the form onto a new Worksheet, and child mapping is left to
+    /// IChildMapper.
+    /// </summary>
+    public class WorkSheetMapper : AutoFormMapper<Worksheet, WorksheetForm>, IWorkSheetMapper
+    {
+        private readonly IChildMapper childMapper;
+        private readonly IWorkSheetRepository WorkSheetRep;
+
+        public WorkSheetMapper(IWorkSheetRepository repository, IChildMapper childMap)
+            : base(repository)
+        {
+            WorkSheetRep = repository;
+            childMapper = childMap;
+        }
+
+        public WorksheetForm GetNewWorkSheet()
+        {
+            throw new NotImplementedException();
+        }
+
+        protected override void MapToModel(WorksheetForm message, Worksheet model)
+        {
+            // Only these eight totals are copied. Any other Worksheet fields keep their defaults.
+            model.TotalMonthlyResponsibility = message.TotalMonthlyResponsibility;
+            model.IncomeAvailableNetChildSupportOrigAlter = message.IncomeAvailableNetChildSupportOrigAlter;
+            model.GuidelineTotalChildSupportAmount = message.GuidelineTotalChildSupportAmount;
+            model.GuidelineChildSupportAmount = message.GuidelineChildSupportAmount;
+            model.GuidelineSupportAmount = message.GuidelineSupportAmount;
+            model.TotalChildSupportObligation = message.TotalChildSupportObligation;
+            model.NonCustodialParentChildSupportObligation = message.NonCustodialParentChildSupportObligation;
+            model.CustodialParentChildSupportObligation = message.CustodialParentChildSupportObligation;
+        }
+
+
+        /// <summary>
+        /// This always creates a new Worksheet; nothing is looked up by id.
+        /// </summary>
+        public override Worksheet Map(WorksheetForm form)
+        {
+            Worksheet worksheet = new Worksheet();
+            MapToModel(form, worksheet);
+            return worksheet;
+        }
+
+        public WorksheetForm Map(Worksheet map)
+        {
+            return Map<Worksheet, WorksheetForm>(map);
+        }
+
+        /// <summary>
+        /// An empty Child array is mapped, so the result is always an empty ChildForm array.
+        /// </summary>
+        public ChildForm[] GetChildren()
+        {
+            return childMapper.Map(new Child[]{});
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dormerix.Web
+{
+    /// <summary>
+    /// Implementations register all of the application's routes.
+    /// </summary>
+    public interface IRouteConfigurator
+    {
+        void RegisterRoutes();
+    }
+}

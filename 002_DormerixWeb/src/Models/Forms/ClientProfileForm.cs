@@ -1,0 +1,10 @@
+namespace Dormerix.Web.Models.Forms
+{
+    public class ClientProfileForm
+    {
+        public string County { get; set; }
+        public int CaseNumber { get; set; }
+
+       
+    }
+}

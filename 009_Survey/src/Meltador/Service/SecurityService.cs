@@ -1,0 +1,35 @@
+using System;
+using Meltador.Core.Domain;
+
+namespace Meltador.Service {
+	/// <summary>
+	/// Passes user name changes through to a security repository.
+	/// </summary>
+	public class SecurityService : ISecurityService {
+
+		ISecurityRepository _sprox = null;
+
+		/// <summary>
+		/// Builds its own SecurityRepository, so this form cannot be given another repository.
+		/// </summary>
+		public SecurityService() {
+			_sprox = new Meltador.Core.Domain.SecurityRepository();
+		}
+
+		public SecurityService(ISecurityRepository repository) {
+
+			_sprox = repository;
+
+			if (_sprox == null)
+				throw new InvalidOperationException("Repository cannot be null");
+		}
+
+		/// <summary>
+		/// Returns the repository's int result unchanged.
+		/// </summary>
+		public int ChangeUsername(string appName, string oldUserName, string newUserName) {
+
+			return _sprox.ChangeUsername(appName, oldUserName, newUserName);
+		}
+	}
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Caching;
+using Tarantino.Core.Commons.Model;
+
+
+using Meltador.Core.Domain;
+using Meltador.Core.Domain.Model;
+using Meltador.Core.Repository;
+
+namespace Meltador.Service {
+
+	/// <summary>
+	/// Wraps the user-to-jurisdiction repository and serves list reads from the web cache under the
+	/// key "UserJurisdiction".
+	/// </summary>
+	public class UserJurisdictionService : IUserJurisdictionService {
+
+		#region "Build Constructors"
+
+		private IUserJurisdictionRepository _repository = null;
+
+		public UserJurisdictionService(IUserJurisdictionRepository repository) {
+
+			_repository = repository;
+
+			if (_repository == null)
+				throw new InvalidOperationException("Repository cannot be null");
+		}
+		#endregion
+
+		#region IUserJurisdictionService Members
+
+		/// <summary>
+		/// The cached "UserJurisdiction" list is not removed here, so cached reads can still miss
+		/// this change.
+		/// </summary>
+		public void Save(UserJurisdiction entity) {
+			try {
+				_repository.Save(entity);
+			}
+			catch (Exception) {
+
+				throw;
+			}
+		}
+
+		public void Delete(UserJurisdiction model) {
+			try {
+
+				_repository.Delete(model);
+			}
+			catch (Exception) {
+
+				throw;
+			}
+		}
+
+		public IQueryable<UserJurisdiction> GetIQueryableCollection() {
+
+			// Needs a live HttpContext, and the list is shared by all requests until the cache
+			// drops it.
+			var list = HttpContext.Current.Cache.Get("UserJurisdiction") as System.Collections.Generic.List<Core.Domain.Model.UserJurisdiction>;
+			if (list == null) {
+				list = _repository.GetIQueryableCollection().ToList();
+				HttpContext.Current.Cache["UserJurisdiction"] = list;
+			}
+
+			return list.AsQueryable();
+		}
+
+		/// <summary>
+		/// Reads from the repository, while GetUser reads the cached list.
+		/// </summary>
+		public UserJurisdiction GetById(Guid id) {
+
+			return _repository.GetById(id);
+		}
+
+		public UserJurisdiction[] GetAll() {
+
+			var data = this.GetIQueryableCollection().ToArray();
+			return data;
+		}
+
+		#endregion IUserJurisdictionService Members
+
+		#region IKeyedRepository<UserJurisdiction> Members
+
+		/// <summary>
+		/// Despite its name, this matches the link's own Id, not a user's id; null when nothing
+		/// matches.
+		/// </summary>
+		public UserJurisdiction GetUser(Guid id) {
+			return this
+				.GetIQueryableCollection()
+				.Where(x => x.Id == id)
+				.FirstOrDefault();
+		}
+
+		#endregion
+
+		#region IKeyedRepository<UserJurisdiction> Members
+
+		public UserJurisdiction GetByKey(string key) {
+
+			return _repository.GetByKey(key);
+		}
+
+		#endregion
+
+		#region IKeyedRepository<UserJurisdiction> Members
+
+
+		public SecurityDataContext GetDataContext() {
+			throw new NotImplementedException();
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,49 @@
+namespace Survey.Service
+{
+    using Survey.Core.Domain;
+    using Tarantino.Core.Commons.DataAccess;
+
+    /// <summary>
+    /// Only renames users; the work is left to the repository.
+    /// </summary>
+    public class SecurityService : ISecurityService
+    {
+        #region Private Fields
+
+        private ISecurityRepository _sprox;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the SecurityService class
+        /// </summary>
+        public SecurityService()
+        {
+            // The parameterless constructor builds its own SecurityRepository instead of taking
+            // one.
+            _sprox = new SecurityRepository();
+        }
+
+
+        public SecurityService(ISecurityRepository repository)
+        {
+            // Setup the repository
+            _sprox = repository;
+
+            if (null == this._sprox)
+            {
+                throw new System.InvalidOperationException("Repository cannot be null");
+            }
+        }
+
+        #endregion
+
+        public int ChangeUsername(string appName, string oldUserName, string newUserName)
+        {
+            // Returns the repository's integer result unchanged; no argument is checked here.
+            return this._sprox.ChangeUsername(appName, oldUserName, newUserName);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+
+namespace Survey.Web.Helpers.Validation.Validators
+{
+    [Serializable]
+    public class RuleViolationException : Exception
+    {
+        /// <summary>
+        /// Holds the list passed in at construction; it is not copied, so later changes by the
+        /// caller show here.
+        /// </summary>
+        private List<RuleViolation> ii;
+        public List<RuleViolation> RuleValidationIssues
+        {
+            get { return ii; }
+            private set{ii= value;}
+        }
+
+        /// <summary>
+        /// The rule list is stored as given and may be null.
+        /// </summary>
+        public RuleViolationException(string message,List<RuleViolation> rules)
+            : base(message)
+        {
+            RuleValidationIssues = rules;
+        }
+
+    }      
+}
