@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using Tarantino.Core.Commons.Model;
-using Tarantino.Core.Commons.Validation;
 
 namespace Dormerix.Core.Domain.Model
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using Tarantino.Core.Commons.Model;
-using Tarantino.Core.Commons.Validation;
 using System.ComponentModel.DataAnnotations;
 
 namespace Dormerix.Core.Domain.Model
