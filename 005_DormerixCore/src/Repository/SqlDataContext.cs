@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
@@ -25,10 +26,18 @@ namespace Dormerix.Core.Repository
         /// default constructor which uses connectionstring named: "DormerixConnectionString"
         /// <para>your config file should contain a connectionstring named "DormerixConnectionString"</para>
         /// <para>you may configure this connectionstring to point to any database you wish</para>
+        /// <para>its providerName picks the ADO.NET provider (DbProviderFactories) that makes the connection</para>
         /// </summary>
         public SqlDataContext() :
-                base(ConfigurationManager.ConnectionStrings["DormerixConnectionString"].ConnectionString, mappingSource)
+                base(CreateConnection(ConfigurationManager.ConnectionStrings["DormerixConnectionString"]), mappingSource)
         {
+        }
+
+        private static IDbConnection CreateConnection(ConnectionStringSettings settings)
+        {
+            var connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
+            connection.ConnectionString = settings.ConnectionString;
+            return connection;
         }
 
         /// <summary>

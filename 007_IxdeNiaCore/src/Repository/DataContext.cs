@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
@@ -16,11 +17,19 @@ namespace IxdeNia.Core.Repository
 
         /// <summary>
         /// Reads the "ISS_CoreConnectionString" entry from config. If the entry is absent, the
-        /// indexer returns null and this constructor throws.
+        /// indexer returns null and this constructor throws. Its providerName picks the ADO.NET
+        /// provider (DbProviderFactories) that makes the connection.
         /// </summary>
         public DataContext()
-            : base(ConfigurationManager.ConnectionStrings["ISS_CoreConnectionString"].ConnectionString, mappingSource)
+            : base(CreateConnection(ConfigurationManager.ConnectionStrings["ISS_CoreConnectionString"]), mappingSource)
         {
+        }
+
+        private static IDbConnection CreateConnection(ConnectionStringSettings settings)
+        {
+            var connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
+            connection.ConnectionString = settings.ConnectionString;
+            return connection;
         }
 
         public DataContext(string connection) :
