@@ -1,0 +1,128 @@
+// Stand-in for SqlCommand (SQL Server can't be had here): runs LINQ to SQL's T-SQL on SQLite,
+// rewriting only the forms that SQLite lacks.
+using System;
+using System.Data;
+using System.Data.Common;
+using System.IO;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    /// <summary>
+    /// Hands on to a Mono.Data.Sqlite command; the text is rewritten just before it runs.
+    /// Set the environment variable SQLSERVER_STANDIN_LOG to a file name to have each statement
+    /// appended to that file, before and after the rewrite.
+    /// </summary>
+    public sealed class StandInCommand : DbCommand
+    {
+        private static readonly string Log = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_LOG");
+        private readonly SqliteCommand _inner;
+        private StandInConnection _connection;
+        private StandInTransaction _transaction;
+
+        public StandInCommand(SqliteCommand inner)
+        {
+            _inner = inner;
+        }
+
+        public override string CommandText { get; set; }
+
+        public override int CommandTimeout
+        {
+            get { return _inner.CommandTimeout; }
+            set { _inner.CommandTimeout = value; }
+        }
+
+        public override CommandType CommandType
+        {
+            get { return _inner.CommandType; }
+            set { _inner.CommandType = value; }
+        }
+
+        public override bool DesignTimeVisible { get; set; }
+
+        public override UpdateRowSource UpdatedRowSource
+        {
+            get { return _inner.UpdatedRowSource; }
+            set { _inner.UpdatedRowSource = value; }
+        }
+
+        protected override DbConnection DbConnection
+        {
+            get { return _connection; }
+            set
+            {
+                _connection = (StandInConnection)value;
+                _inner.Connection = _connection == null ? null : _connection.Inner;
+            }
+        }
+
+        protected override DbParameterCollection DbParameterCollection { get { return _inner.Parameters; } }
+
+        protected override DbTransaction DbTransaction
+        {
+            get { return _transaction; }
+            set
+            {
+                _transaction = (StandInTransaction)value;
+                _inner.Transaction = _transaction == null ? null : _transaction.Inner;
+            }
+        }
+
+        public override void Cancel()
+        {
+            _inner.Cancel();
+        }
+
+        public override void Prepare()
+        {
+        }
+
+        protected override DbParameter CreateDbParameter()
+        {
+            return _inner.CreateParameter();
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            return Prepared().ExecuteReader(behavior);
+        }
+
+        public override int ExecuteNonQuery()
+        {
+            return Prepared().ExecuteNonQuery();
+        }
+
+        public override object ExecuteScalar()
+        {
+            return Prepared().ExecuteScalar();
+        }
+
+        private SqliteCommand Prepared()
+        {
+            _inner.CommandText = Rewrite(CommandText);
+            if (Log != null)
+                File.AppendAllText(Log, CommandText + "\n  => " + _inner.CommandText + "\n");
+            return _inner;
+        }
+
+        /// <summary>
+        /// Turns the T-SQL forms that SQLite lacks into SQLite's own.
+        /// </summary>
+        internal static string Rewrite(string sql)
+        {
+            sql = sql.Replace("[dbo].", "");
+            // The generated-key insert reads the key back through a table variable.
+            sql = Regex.Replace(sql,
+                @"^\s*DECLARE @output TABLE\(.*?\)\s*(INSERT INTO .*?)\s*OUTPUT INSERTED\.(\S+) INTO @output\s*(.*?)\s*SELECT \S+ FROM @output\s*$",
+                "$1 $3 RETURNING $2", RegexOptions.Singleline);
+            // A number's text form, as int.ToString() is translated.
+            sql = Regex.Replace(sql, @"CONVERT\(N?VarChar(?:\(\w+\))?,\s*([^()]+)\)", "CAST($1 AS TEXT)", RegexOptions.IgnoreCase);
+            var top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*([^\s\)]+)\s*\)?", RegexOptions.IgnoreCase);
+            if (top.Success)
+                sql = "SELECT" + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+            return sql;
+        }
+    }
+}
