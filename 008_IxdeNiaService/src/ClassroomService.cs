@@ -64,17 +64,17 @@ namespace IxdeNia.Service
 
         public Classroom[] GetAll()
         {
-            throw new NotImplementedException();
+            return _repository.GetAll();
         }
 
         public Classroom GetClassroom(int id)
         {
-            throw new NotImplementedException();
+            return _repository.GetClassroom(id);
         }
 
         public Classroom GetByKey(string key)
         {
-            throw new NotImplementedException();
+            return _repository.GetByKey(key);
         }
 
         #endregion

@@ -117,6 +117,8 @@ namespace SqlServerStandIn
             sql = Regex.Replace(sql,
                 @"^\s*DECLARE @output TABLE\(.*?\)\s*(INSERT INTO .*?)\s*OUTPUT INSERTED\.(\S+) INTO @output\s*(.*?)\s*SELECT \S+ FROM @output\s*$",
                 "$1 $3 RETURNING $2", RegexOptions.Singleline);
+            // The identity insert reads the key back in a second statement.
+            sql = Regex.Replace(sql, @"\s*SELECT CONVERT\(\w+,\s*SCOPE_IDENTITY\(\)\)", ";\nSELECT last_insert_rowid()");
             // A number's text form, as int.ToString() is translated.
             sql = Regex.Replace(sql, @"CONVERT\(N?VarChar(?:\(\w+\))?,\s*([^()]+)\)", "CAST($1 AS TEXT)", RegexOptions.IgnoreCase);
             var top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s*\(?\s*([^\s\)]+)\s*\)?", RegexOptions.IgnoreCase);

@@ -18,5 +18,10 @@ namespace IxdeNia.Core.Domain
         Model.Classroom GetById(Guid id);
 
         IQueryable<Model.Classroom> GetIQueryableCollection();
+
+        /// <summary>
+        /// Looks up by the row's integer identity, which the model does not carry.
+        /// </summary>
+        Model.Classroom GetClassroom(int id);
     }
 }
