@@ -73,8 +73,8 @@ namespace Dormerix.Service
 
         public ScheduleE[] GetAll()
         {
-            // The second OrderBy replaces the first rather than refining it, so the result is
-            // ordered by number of children only.
+            // The second OrderBy sorts the whole list again by number of children. The sort is
+            // stable, so rows with the same number of children stay in income order.
             var result = GetIQueryableCollection().OrderBy(x=>x.MonthlyIncome).OrderBy(x=>x.NumberOfChildren).ToArray();
             return result;
         }
