@@ -110,13 +110,15 @@ namespace SqlServerStandIn
         /// <summary>
         /// Turns the T-SQL forms that SQLite lacks into SQLite's own.
         /// </summary>
-        internal static string Rewrite(string sql)
+        private static string Rewrite(string sql)
         {
             sql = sql.Replace("[dbo].", "");
             // The generated-key insert reads the key back through a table variable.
-            sql = Regex.Replace(sql,
-                @"^\s*DECLARE @output TABLE\(.*?\)\s*(INSERT INTO .*?)\s*OUTPUT INSERTED\.(\S+) INTO @output\s*(.*?)\s*SELECT \S+ FROM @output\s*$",
-                "$1 $3 RETURNING $2", RegexOptions.Singleline);
+            var output = Regex.Match(sql,
+                @"^\s*DECLARE @output TABLE\(.*?\)\s*(INSERT INTO .*?)\s*OUTPUT (.*?) INTO @output\s*(.*?)\s*SELECT .*? FROM @output\s*$",
+                RegexOptions.Singleline);
+            if (output.Success)
+                sql = output.Groups[1].Value + " " + output.Groups[3].Value + " RETURNING " + output.Groups[2].Value.Replace("INSERTED.", "");
             // The identity insert reads the key back in a second statement.
             sql = Regex.Replace(sql, @"\s*SELECT CONVERT\(\w+,\s*SCOPE_IDENTITY\(\)\)", ";\nSELECT last_insert_rowid()");
             // A number's text form, as int.ToString() is translated.
