@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Configuration;
 using System.Data.Common;
 using System.IO;
@@ -56,7 +57,8 @@ namespace Dormerix.Tests
         }
 
         /// <summary>
-        /// Gives the current thread a request, as code that reads HttpContext.Current needs. Mono's
+        /// Gives the current thread a request, as code that reads HttpContext.Current needs, with an
+        /// empty ASP.NET cache, so no list cached by an earlier test is served. Mono's
         /// System.Web (the Cache too) reads config as a hosted site's, so the test directory is made
         /// the site's root; HttpRuntime's start takes over ConfigurationManager as well, so the
         /// test's own config system (app.config) is put back after it.
@@ -68,7 +70,8 @@ namespace Dormerix.Tests
             var field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             var configSystem = field.GetValue(null);
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-            HttpRuntime.Cache.Remove("");
+            foreach (DictionaryEntry entry in HttpRuntime.Cache)
+                HttpRuntime.Cache.Remove((string)entry.Key);
             field.SetValue(null, configSystem);
         }
     }
