@@ -14,6 +14,7 @@ public interface IT4MVCActionResult
 {
     string Action { get; set; }
     string Controller { get; set; }
+    RouteValueDictionary RouteValues { get; set; }
 }
 
 internal static class T4MVCHelpers

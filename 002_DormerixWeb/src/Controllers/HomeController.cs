@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using AutoMapper;
 using Dormerix.Web;
-using Dormerix.Services;
 using System.Configuration;
 using System.Web.Security;
 using System.Web.Profile;

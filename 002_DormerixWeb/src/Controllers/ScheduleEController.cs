@@ -8,7 +8,6 @@ using Dormerix.Web.Helpers.Mappers;
 using Dormerix.Web.Models.Forms;
 using Dormerix.Core.Services;
 using Telerik.Web.Mvc;
-using Dormerix.Standard.Utilities;
 using System.Web.Mvc;
 
 namespace Dormerix.Web.Controllers

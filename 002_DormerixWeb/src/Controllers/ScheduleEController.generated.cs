@@ -16,7 +16,6 @@ namespace Dormerix.Web.Controllers
     using Dormerix.Web.Models.Forms;
     using Dormerix.Core.Services;
     using Telerik.Web.Mvc;
-    using Dormerix.Standard.Utilities;
     using System.Web.Mvc;
     
     public partial class ScheduleEController

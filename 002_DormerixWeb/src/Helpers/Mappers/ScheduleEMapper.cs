@@ -22,28 +22,12 @@ namespace Dormerix.Web.Helpers.Mappers
         protected override void MapToModel(ScheduleEForm message, ScheduleE model)
         {
             // Every field is assigned directly from the form, with no defaults or conversion.
-            model.AmountsPaidPerMonth = message.AmountsPaidPerMonth;
-            model.AmountsReceivedPerMonth = message.AmountsReceivedPerMonth;
-            model.ChildrenCounted = message.ChildrenCounted;
-            model.ChildrenRecieved = message.ChildrenRecieved;
-            model.CountyId = message.CountyId;
-            model.DateCreated = message.DateCreated;
-            model.DayCareCost = message.DayCareCost;
-            model.DiscretionaryImcome = message.DiscretionaryImcome;
-            model.DurationOrder = message.DurationOrder;
-            model.FamilyId = message.FamilyId;
-            model.HasDayCareCost = message.HasDayCareCost;
-            model.HasHealthInsurance = message.HasHealthInsurance;
-            model.HealthInsurance = message.HealthInsurance;
-            model.MedicalCost = message.MedicalCost;
-            model.NumberoveNightsFamilyByHispano = message.NumberoveNightsFamilyByHispano;
-            model.NumberoveNightsFamilyByNonPlaintiff = message.NumberoveNightsFamilyByNonPlaintiff;
-            model.OtherMedicalCost = message.OtherMedicalCost;
-            model.ParentId = message.ParentId;
-            model.TaxableIncome = message.TaxableIncome;
-            // The form's UncollecterdSupport feeds the model's UncollectedSupport, so renaming
-            // either side means updating this line.
-            model.UncollectedSupport = message.UncollecterdSupport;
+            model.MonthlyIncome = message.MonthlyIncome;
+            model.NumberOfChildren = message.NumberOfChildren;
+            model.Amount = message.Amount;
+            model.EffectiveDate = message.EffectiveDate;
+            model.ModifiedDate = message.ModifiedDate;
+            model.ModifiedBy = message.ModifiedBy;
         }
 
         public ScheduleEForm Map(ScheduleE schedule)

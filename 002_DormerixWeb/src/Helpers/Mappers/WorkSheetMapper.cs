@@ -12,9 +12,9 @@ namespace Dormerix.Web.Helpers.Mappers
     public class WorkSheetMapper : AutoFormMapper<Worksheet, WorksheetForm>, IWorkSheetMapper
     {
         private readonly IChildMapper childMapper;
-        private readonly IWorkSheetRepository WorkSheetRep;
+        private readonly IWorksheetRepository WorkSheetRep;
 
-        public WorkSheetMapper(IWorkSheetRepository repository, IChildMapper childMap)
+        public WorkSheetMapper(IWorksheetRepository repository, IChildMapper childMap)
             : base(repository)
         {
             WorkSheetRep = repository;

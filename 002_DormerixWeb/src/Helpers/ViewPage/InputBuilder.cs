@@ -3,8 +3,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
+using System.Web.Mvc.Html;
 using Dormerix.Web.Helpers.Validation.Validators;
-using Dormerix.Web.Models.Validation.Attributes;
 using Tarantino.Core.Commons.Utility;
 using Tarantino.Web.Mvc.Helpers.MetaData;
 using Tarantino.Web.Mvc.Helpers.Validation.Attributes;
@@ -33,14 +33,12 @@ namespace Dormerix.Web.Helpers.ViewPage
 
         public bool IsSatisfiedBy(IInputSpecification specification)
         {
-            throw new NotImplementedException();
+            // The default builder comes last in the factory's list and takes whatever is left.
+            return true;
         }
 
         public string InlineInputControl(IInputSpecification specification)
         {
-            var attributes = (BetterValidateDateTimeAttribute)specification.PropertyInfo.GetCustomAttributes(typeof(BetterValidateDateTimeAttribute), false).FirstOrDefault();
-            if (attributes == null)
-                return specification.Helper.TextBox(specification.InputName, specification.InputValue, specification.CustomAttributes).ToHtmlString();
             return specification.Helper.TextBox(specification.InputName, specification.InputValue, specification.CustomAttributes).ToHtmlString();
         }
 

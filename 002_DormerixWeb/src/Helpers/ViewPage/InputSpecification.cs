@@ -137,7 +137,7 @@ namespace Dormerix.Web.Helpers.ViewPage
 
         public bool UseSpanAsLabel
         {
-            get { return _customAttributes != null && (bool) _customAttributes["US_SPAN"]; }
+            get { return _customAttributes != null && _customAttributes.ContainsKey("US_SPAN") && (bool) _customAttributes["US_SPAN"]; }
         }
 
         public IInputSpecificationExpression Using<T>() where T : IInputBuilder

@@ -10,6 +10,7 @@ namespace Dormerix.Web.Helpers.ViewPage
   {
     public IDisplayErrorMessages Errors { get; set; }
     public IInputBuilderFactory InputBuilderFactory { get; set; }
+    HtmlHelper IViewBase.Html { get { return Html; } }
     
     public override void InitHelpers()
     {

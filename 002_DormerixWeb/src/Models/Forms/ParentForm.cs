@@ -8,7 +8,7 @@ namespace Dormerix.Web.Models.Forms
     /// One parent's figures: amounts entered plus computed results. All are nullable, so a blank
     /// field binds as null rather than failing.
     /// </summary>
-    public class CustodyForm
+    public class ParentForm
     {
         /// <summary>
         /// The int type limits entry to whole dollars; UIHint picks the "_intTextbox" template.

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Web.Security;
+using Dormerix.Web.Helpers.Validation;
 using Dormerix.Web.Helpers.Validation.Validators;
 using System.ComponentModel.DataAnnotations;
 

@@ -36,5 +36,14 @@ namespace Dormerix.Web.Models.Forms
         public IList<string> Errors { get; set; }
 
         public FamilyForm Family { get; set; } 
+
+        public decimal TotalMonthlyResponsibility { get; set; }
+        public decimal IncomeAvailableNetChildSupportOrigAlter { get; set; }
+        public decimal GuidelineTotalChildSupportAmount { get; set; }
+        public decimal GuidelineChildSupportAmount { get; set; }
+        public decimal GuidelineSupportAmount { get; set; }
+        public decimal TotalChildSupportObligation { get; set; }
+        public decimal NonCustodialParentChildSupportObligation { get; set; }
+        public decimal CustodialParentChildSupportObligation { get; set; }
     }
 }

@@ -1,0 +1,87 @@
+using System;
+using System.Web.Mvc;
+using System.Web.Profile;
+
+namespace Dormerix.Web.Controllers
+{
+    /// <summary>
+    /// Administration of users and roles. Only the signatures stand here so far: every action
+    /// throws NotImplementedException until its job is written.
+    /// </summary>
+    [Authorize(Roles = "Administrator")]
+    public class MembershipAdministrationController : Controller
+    {
+        public readonly string Name = "MembershipAdministration";
+
+        public MembershipAdministrationController()
+        {
+        }
+
+        protected MembershipAdministrationController(T4MVC.Dummy d)
+        {
+        }
+
+        public virtual RedirectToRouteResult CreateRole(string role) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult DeleteRole(string name) { throw new NotImplementedException(); }
+        public virtual ViewResult Role(string id) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult AddUserToRole(string providerUserKey, string role) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult RemoveUserFromRole(string providerUserKey, string role, string name) { throw new NotImplementedException(); }
+        public virtual ViewResult ListUsers(int? pageIndex, int? pageSize) { throw new NotImplementedException(); }
+        public virtual ViewResult Index() { throw new NotImplementedException(); }
+        public virtual ViewResult UserDetails(Guid? id, string userName) { throw new NotImplementedException(); }
+        public virtual ActionResult _Paging(int? pageIndex, int? pageSize) { throw new NotImplementedException(); }
+        public virtual ViewResult ChangeUserLogin(Guid id) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult ChangeUserLogin(Guid id, string newName, string userName) { throw new NotImplementedException(); }
+        public virtual ViewResult UsersManage(int? pageIndex, int? pageSize) { throw new NotImplementedException(); }
+        public virtual ViewResult RolesManage(int? pageIndex, int? pageSize) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult SaveExistingUser() { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult UnlockUser(Guid id) { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult DeleteUser(Guid id) { throw new NotImplementedException(); }
+        public virtual ViewResult CreateUser() { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult SaveNewUser() { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult ChangePassword() { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult UpdateProfile() { throw new NotImplementedException(); }
+        public virtual RedirectToRouteResult LogOut() { throw new NotImplementedException(); }
+
+        [NonAction]
+        public MembershipUserAndRolesViewData GetMembershipUserAndRolesViewData(Guid userId, SqlProfileProvider provider) { throw new NotImplementedException(); }
+
+        public ActionNames Actions
+        {
+            get { return s_actions; }
+        }
+
+        private static readonly ActionNames s_actions = new ActionNames();
+
+        public class ActionNames
+        {
+            public readonly string CreateRole = "CreateRole";
+            public readonly string DeleteRole = "DeleteRole";
+            public readonly string Role = "Role";
+            public readonly string AddUserToRole = "AddUserToRole";
+            public readonly string RemoveUserFromRole = "RemoveUserFromRole";
+            public readonly string ListUsers = "ListUsers";
+            public readonly string Index = "Index";
+            public readonly string UserDetails = "UserDetails";
+            public readonly string _Paging = "_Paging";
+            public readonly string ChangeUserLogin = "ChangeUserLogin";
+            public readonly string UsersManage = "UsersManage";
+            public readonly string RolesManage = "RolesManage";
+            public readonly string SaveExistingUser = "SaveExistingUser";
+            public readonly string UnlockUser = "UnlockUser";
+            public readonly string DeleteUser = "DeleteUser";
+            public readonly string CreateUser = "CreateUser";
+            public readonly string SaveNewUser = "SaveNewUser";
+            public readonly string ChangePassword = "ChangePassword";
+            public readonly string UpdateProfile = "UpdateProfile";
+            public readonly string LogOut = "LogOut";
+        }
+    }
+
+    /// <summary>
+    /// A membership user with the roles it is in, for the account and administration views.
+    /// </summary>
+    public class MembershipUserAndRolesViewData
+    {
+    }
+}

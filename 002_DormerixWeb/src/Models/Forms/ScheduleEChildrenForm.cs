@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Dormerix.Web.Models.Forms
+{
+    /// <summary>
+    /// The Schedule E rows of one monthly income, one per number of children.
+    /// </summary>
+    public class ScheduleEChildrenForm
+    {
+        [DisplayName("Monthly Income")]
+        public int MonthlyIncome { get; set; }
+
+        [DisplayName("Effective Date"), DataType(DataType.Date)]
+        public DateTime EffectiveDate { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Dormerix.Core.Domain.Model;
+
+namespace Dormerix.Core.Domain
+{
+    public interface IChildRepository : IRepository<Child>
+    {
+    }
+}
