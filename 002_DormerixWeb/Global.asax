@@ -1,0 +1,1 @@
+<%@ Application Inherits="Dormerix.Web.MvcApplication" Language="C#" %>
