@@ -27,6 +27,7 @@ namespace Dormerix.Web
                 x.ForRequestedType<IWorksheetRepository>().TheDefaultIsConcreteType<WorksheetRepository>();
                 x.ForRequestedType<ISecurityContext>().TheDefaultIsConcreteType<SecurityContext>();
                 x.ForRequestedType<IUserSession>().TheDefaultIsConcreteType<UserSession>();
+                x.ForRequestedType<IUserRepository>().TheDefaultIsConcreteType<UserRepository>();
                 // The lambda makes the container call the parameterless constructor instead of
                 // choosing a constructor itself.
                 x.ForRequestedType<SqlDataContext>().TheDefault.Is.ConstructedBy(() => new SqlDataContext());
