@@ -7,14 +7,11 @@ namespace Dormerix.Web
     public class MvcApplication : System.Web.HttpApplication
     {
         /// <summary>
-        /// Views, routes, mappings and the controller factory are set up before dependency
+        /// Routes, mappings and the controller factory are set up before dependency
         /// registration runs.
         /// </summary>
         protected void Application_Start()
         {
-            // The views are Razor (.cshtml) pages.
-            ViewEngines.Engines.Add(new RazorViewEngine());
-
             // The site's routes are the service's: {controller}/{action}/{id}, Home/Index by default.
             Dormerix.Service.MvcApplication.RegisterRoutes(RouteTable.Routes);
 
