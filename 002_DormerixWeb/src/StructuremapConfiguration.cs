@@ -48,6 +48,9 @@ namespace Dormerix.Web
                 x.ForRequestedType<IParentMapper>().TheDefaultIsConcreteType<ParentMapper>();
                 x.ForRequestedType<IPersonMapper>().TheDefaultIsConcreteType<PersonMapper>();
                 x.ForRequestedType<IFamilyMapper>().TheDefaultIsConcreteType<FamilyMapper>();
+                // Children are not stored yet (ChildMapper builds each Child from its form), so
+                // ChildMapper gets no repository.
+                x.ForRequestedType<IChildRepository>().TheDefault.Is.ConstructedBy(() => null);
             });
         }
     }

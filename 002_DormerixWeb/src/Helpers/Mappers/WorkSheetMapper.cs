@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Dormerix.Core.Domain;
 using Dormerix.Core.Domain.Model;
 using Dormerix.Web.Models.Forms;
@@ -21,9 +22,18 @@ namespace Dormerix.Web.Helpers.Mappers
             childMapper = childMap;
         }
 
+        /// <summary>
+        /// A blank worksheet: empty plaintiff and defendant, and the blank children rows of
+        /// GetChildren.
+        /// </summary>
         public WorksheetForm GetNewWorkSheet()
         {
-            throw new NotImplementedException();
+            return new WorksheetForm
+                       {
+                           Plaintiff = new PersonForm(),
+                           Defendant = new PersonForm(),
+                           Family = new FamilyForm {Children = GetChildren()}
+                       };
         }
 
         protected override void MapToModel(WorksheetForm message, Worksheet model)
@@ -47,12 +57,18 @@ namespace Dormerix.Web.Helpers.Mappers
         {
             Worksheet worksheet = new Worksheet();
             MapToModel(form, worksheet);
+            worksheet.Children = childMapper.Map(form.Family.Children);
             return worksheet;
         }
 
+        /// <summary>
+        /// The children come back as form rows, padded with blank ones as in GetChildren.
+        /// </summary>
         public WorksheetForm Map(Worksheet map)
         {
-            return Map<Worksheet, WorksheetForm>(map);
+            WorksheetForm form = Map<Worksheet, WorksheetForm>(map);
+            form.Family = new FamilyForm {Children = childMapper.Map(map.Children.ToArray())};
+            return form;
         }
 
         /// <summary>
