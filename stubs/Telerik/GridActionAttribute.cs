@@ -1,5 +1,6 @@
 // Stand-in for Telerik MVC's GridActionAttribute (Telerik Extensions for ASP.NET MVC are not served by
-// NuGet): an AJAX request to a grid action gets the view's GridModel as JSON instead of the view.
+// NuGet): an AJAX request to a grid action gets the view's GridModel as JSON instead of the view, only
+// the page that the request's "page" (from 1) and "size" ask for when it gives both.
 using System.Web.Mvc;
 
 namespace Telerik.Web.Mvc
@@ -9,9 +10,15 @@ namespace Telerik.Web.Mvc
         public override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             var view = filterContext.Result as ViewResult;
-            if (view == null || view.ViewData.Model == null || !filterContext.HttpContext.Request.IsAjaxRequest())
+            var request = filterContext.HttpContext.Request;
+            if (view == null || view.ViewData.Model == null || !request.IsAjaxRequest())
                 return;
-            filterContext.Result = new JsonResult { Data = view.ViewData.Model, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
+            var model = view.ViewData.Model;
+            var grid = model as IGridModel;
+            int page, size;
+            if (grid != null && int.TryParse(request["page"], out page) && int.TryParse(request["size"], out size) && page > 0 && size > 0)
+                model = grid.Page(page, size);
+            filterContext.Result = new JsonResult { Data = model, JsonRequestBehavior = JsonRequestBehavior.AllowGet };
         }
     }
 }

@@ -57,7 +57,7 @@ namespace Dormerix.Web.Controllers
         public virtual ActionResult _Paging()
         {
             var profile = ProfileCommon.Create(HttpContext.Profile.UserName, true) as ProfileCommon;
-            ViewData["Title"] = "Membership Administration for Application";
+            ViewData["Title"] = "Schedule E";
             var ScheduleEForms = _mapper.Map(_service.GetAll()
                     .OrderBy(x => x.MonthlyIncome)
                     .OrderBy(x => x.NumberOfChildren)
@@ -204,6 +204,7 @@ namespace Dormerix.Web.Controllers
         {
             try
             {
+                _service.Delete(model);
                 return RedirectToAction(MVC.ScheduleE.Views.Index);
             }
             catch

@@ -14,5 +14,11 @@ namespace Dormerix.Web.Models.Forms
 
         [DisplayName("Effective Date"), DataType(DataType.Date)]
         public DateTime EffectiveDate { get; set; }
+
+        /// <summary>
+        /// One row per number of children; the view posts their Amount and NumberOfChildren as
+        /// parallel lists. Null when the form comes back from a post.
+        /// </summary>
+        public ScheduleEForm[] Children { get; set; }
     }
 }
