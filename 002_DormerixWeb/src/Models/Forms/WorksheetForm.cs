@@ -37,13 +37,21 @@ namespace Dormerix.Web.Models.Forms
 
         public FamilyForm Family { get; set; } 
 
+        [DisplayName("Total Monthly Responsibility")]
         public decimal TotalMonthlyResponsibility { get; set; }
+        [DisplayName("Income Available for Child Support")]
         public decimal IncomeAvailableNetChildSupportOrigAlter { get; set; }
+        [DisplayName("Guideline Total Child Support Amount")]
         public decimal GuidelineTotalChildSupportAmount { get; set; }
+        [DisplayName("Guideline Child Support Amount")]
         public decimal GuidelineChildSupportAmount { get; set; }
+        [DisplayName("Guideline Support Amount")]
         public decimal GuidelineSupportAmount { get; set; }
+        [DisplayName("Total Child Support Obligation")]
         public decimal TotalChildSupportObligation { get; set; }
+        [DisplayName("Non-Custodial Parent's Obligation")]
         public decimal NonCustodialParentChildSupportObligation { get; set; }
+        [DisplayName("Custodial Parent's Obligation")]
         public decimal CustodialParentChildSupportObligation { get; set; }
     }
 }
