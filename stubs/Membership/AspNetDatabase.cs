@@ -103,10 +103,12 @@ namespace MembershipStandIn
         }
 
         /// <summary>
-        /// The UserId of a user of this application, or Guid.Empty.
+        /// The UserId of a user of this application, or Guid.Empty (also for an anonymous user's empty name).
         /// </summary>
         public Guid GetUserId(string userName)
         {
+            if (string.IsNullOrEmpty(userName))
+                return Guid.Empty;
             List<object[]> rows = Query("SELECT UserId FROM aspnet_Users WHERE ApplicationId = @p0 AND LoweredUserName = @p1",
                 ApplicationId, userName.ToLowerInvariant());
             return rows.Count == 0 ? Guid.Empty : ToGuid(rows[0][0]);

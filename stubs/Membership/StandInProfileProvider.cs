@@ -53,6 +53,8 @@ namespace MembershipStandIn
         public override void SetPropertyValues(SettingsContext sc, SettingsPropertyValueCollection properties)
         {
             var userName = (string)sc["UserName"];
+            if (string.IsNullOrEmpty(userName))
+                return;
             Guid userId = _db.GetUserId(userName);
             if (userId == Guid.Empty)
                 userId = _db.CreateUserRow(userName, !(bool)sc["IsAuthenticated"]);
