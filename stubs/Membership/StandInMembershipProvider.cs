@@ -67,12 +67,12 @@ namespace MembershipStandIn
             _db.Execute("INSERT INTO aspnet_UsersInRoles (UserId, RoleId) VALUES (@p0, @p1)", _db.GetUserId(userName), roleId);
         }
 
-        internal static int Setting(NameValueCollection config, string key, int fallback)
+        private static int Setting(NameValueCollection config, string key, int fallback)
         {
             return string.IsNullOrEmpty(config[key]) ? fallback : int.Parse(config[key]);
         }
 
-        internal static bool Setting(NameValueCollection config, string key, bool fallback)
+        private static bool Setting(NameValueCollection config, string key, bool fallback)
         {
             return string.IsNullOrEmpty(config[key]) ? fallback : bool.Parse(config[key]);
         }
