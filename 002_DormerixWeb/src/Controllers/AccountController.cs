@@ -230,7 +230,7 @@ namespace Dormerix.Web.Controllers
                     if (Request.Form.GetValues("InvalidAttempts") != null)
                         int.TryParse(Request.Form["InvalidAttempts"], out invalidAttempts);
                     invalidAttempts++;
-                    ViewData["InvalidAttemtps"] = invalidAttempts;
+                    TempData["InvalidAttempts"] = invalidAttempts; // kept over the redirect; the logon page posts it back
                     errorMessages.Add("The username or password provided is incorrect.");
                     if (invalidAttempts < Provider.MaxInvalidPasswordAttempts)
                         errorMessages.Add("You may attempt to login " + (Provider.MaxInvalidPasswordAttempts - invalidAttempts).ToString() + " time(s) in the password attempt window of " + Provider.PasswordAttemptWindow.ToString() + " minutes from the first failed attempt.");
