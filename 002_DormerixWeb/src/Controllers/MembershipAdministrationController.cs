@@ -1,6 +1,7 @@
 using System;
 using System.Web.Mvc;
 using System.Web.Profile;
+using System.Web.Security;
 
 namespace Dormerix.Web.Controllers
 {
@@ -43,8 +44,26 @@ namespace Dormerix.Web.Controllers
         public virtual RedirectToRouteResult UpdateProfile() { throw new NotImplementedException(); }
         public virtual RedirectToRouteResult LogOut() { throw new NotImplementedException(); }
 
+        /// <summary>
+        /// The membership user of the key, the roles it is in and all roles, and its profile
+        /// (values kept by the given profile provider).
+        /// </summary>
         [NonAction]
-        public MembershipUserAndRolesViewData GetMembershipUserAndRolesViewData(Guid userId, SqlProfileProvider provider) { throw new NotImplementedException(); }
+        public MembershipUserAndRolesViewData GetMembershipUserAndRolesViewData(Guid userId, SqlProfileProvider provider)
+        {
+            MembershipUser user = Membership.GetUser(userId);
+            if (user == null)
+                throw new InvalidOperationException("No user has the key " + userId + ".");
+            var profile = (ProfileCommon)ProfileBase.Create(user.UserName, true);
+            profile.Identity = user.UserName;
+            return new MembershipUserAndRolesViewData
+            {
+                User = user,
+                Roles = System.Web.Security.Roles.GetRolesForUser(user.UserName),
+                AllRoles = System.Web.Security.Roles.GetAllRoles(),
+                Profile = profile
+            };
+        }
 
         public ActionNames Actions
         {
@@ -83,5 +102,18 @@ namespace Dormerix.Web.Controllers
     /// </summary>
     public class MembershipUserAndRolesViewData
     {
+        public MembershipUser User { get; set; }
+
+        /// <summary>
+        /// The roles the user is in.
+        /// </summary>
+        public string[] Roles { get; set; }
+
+        /// <summary>
+        /// Every role of the application, for adding the user to one.
+        /// </summary>
+        public string[] AllRoles { get; set; }
+
+        public ProfileCommon Profile { get; set; }
     }
 }
