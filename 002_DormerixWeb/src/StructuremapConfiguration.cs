@@ -1,3 +1,4 @@
+using Dormerix.Core;
 using Dormerix.Core.Domain;
 using Dormerix.Core.Repository;
 using Dormerix.Core.Services;
@@ -31,6 +32,8 @@ namespace Dormerix.Web
                 // The lambda makes the container call the parameterless constructor instead of
                 // choosing a constructor itself.
                 x.ForRequestedType<SqlDataContext>().TheDefault.Is.ConstructedBy(() => new SqlDataContext());
+                x.ForRequestedType<ISecurityRepository>().TheDefaultIsConcreteType<SecurityRepository>();
+                x.ForRequestedType<SecurityDataContext>().TheDefault.Is.ConstructedBy(() => new SecurityDataContext());
 
                 // Controllers and views
                 x.ForRequestedType<IFormsAuthentication>().TheDefaultIsConcreteType<FormsAuthenticationWrapper>();
@@ -40,6 +43,7 @@ namespace Dormerix.Web
 
                 // Services
                 x.ForRequestedType<IScheduleEService>().TheDefaultIsConcreteType<ScheduleEService>();
+                x.ForRequestedType<ISecurityService>().TheDefaultIsConcreteType<SecurityService>();
 
                 // Mappers
                 x.ForRequestedType<IScheduleEMapper>().TheDefaultIsConcreteType<ScheduleEMapper>();

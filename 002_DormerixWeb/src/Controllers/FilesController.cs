@@ -16,12 +16,12 @@ namespace Dormerix.Web.Controllers
     }
 
     /// <summary>
-    /// This is the file that the requisition user guide downloads
+    /// This is the file that the requisition user guide downloads. It lies beside the Files views.
     /// </summary>
     /// <returns></returns>
     public virtual ActionResult Sample_Investigation()
     {
-        return View("Sample_Investigation.pdf");
+        return File(Server.MapPath("~/Views/Files/Sample_Investigation.pdf"), "application/pdf");
     }        
 
 
