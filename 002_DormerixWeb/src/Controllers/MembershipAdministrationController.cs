@@ -256,8 +256,47 @@ namespace Dormerix.Web.Controllers
             return RedirectToAction(MVC.MembershipAdministration.UserDetails((Guid)user.ProviderUserKey, null));
         }
 
-        public virtual RedirectToRouteResult ChangePassword() { throw new NotImplementedException(); }
-        public virtual RedirectToRouteResult UpdateProfile() { throw new NotImplementedException(); }
+        /// <summary>
+        /// Gives the user of form "id" the posted "password"; the provider resets the old one first,
+        /// which takes the user's password "answer" when the provider requires question and answer.
+        /// The new password is checked against the length rules before, so that a refused one does
+        /// not leave the user with the reset password. A refusal is told in TempData["Error"].
+        /// </summary>
+        [AcceptVerbs(HttpVerbs.Post)]
+        public virtual RedirectToRouteResult ChangePassword()
+        {
+            var id = new Guid(Request.Form["id"]);
+            MembershipUser user = GetUser(id);
+            string password = Request.Form["password"] ?? "";
+            try
+            {
+                if (password.Length < Membership.MinRequiredPasswordLength ||
+                    password.Count(c => !char.IsLetterOrDigit(c)) < Membership.MinRequiredNonAlphanumericCharacters)
+                    TempData["Error"] = string.Format("The new password needs {0} characters, {1} of them not letters or digits.",
+                        Membership.MinRequiredPasswordLength, Membership.MinRequiredNonAlphanumericCharacters);
+                else if (!user.ChangePassword(user.ResetPassword(Request.Form["answer"]), password))
+                    TempData["Error"] = "The password was not changed.";
+            }
+            catch (Exception e)
+            {
+                TempData["Error"] = e.Message;
+            }
+            return RedirectToAction(MVC.MembershipAdministration.UserDetails(id, null));
+        }
+
+        /// <summary>
+        /// Saves the first and last name posted for the user of form "id" in its profile.
+        /// </summary>
+        [AcceptVerbs(HttpVerbs.Post)]
+        public virtual RedirectToRouteResult UpdateProfile()
+        {
+            var id = new Guid(Request.Form["id"]);
+            var profile = (ProfileCommon)ProfileBase.Create(GetUser(id).UserName, true);
+            profile.FirstName = Request.Form["firstName"];
+            profile.LastName = Request.Form["lastName"];
+            profile.Save();
+            return RedirectToAction(MVC.MembershipAdministration.UserDetails(id, null));
+        }
 
         public virtual RedirectToRouteResult LogOut()
         {
