@@ -67,6 +67,12 @@ namespace Dormerix.Tests
         {
             AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            // As in a hosted site: the site's config is the directory's Web.config (app.config's copy),
+            // and a profile is of the ProfileCommon type that the site's build generates from it.
+            AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
+            typeof(HttpRuntime).Assembly.GetType("System.Web.Compilation.AppCodeCompiler")
+                .GetField("DefaultAppCodeAssemblyName", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, typeof(DatabaseFixture).Assembly.FullName);
             var field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             var configSystem = field.GetValue(null);
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
@@ -80,4 +86,11 @@ namespace Dormerix.Tests
     public class DatabaseCollection : ICollectionFixture<DatabaseFixture>
     {
     }
+}
+
+/// <summary>
+/// The profile type that Mono's build of the site generates from Web.config's profile section.
+/// </summary>
+public class ProfileCommon : Dormerix.Web.ProfileCommon
+{
 }
