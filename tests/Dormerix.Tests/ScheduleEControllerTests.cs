@@ -6,28 +6,29 @@ using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
+using System.Web.Security;
 using Dormerix.Core.Domain.Model;
-using Dormerix.Core.Services;
-using Dormerix.Core.Services.Impl;
 using Dormerix.DependencyResolution;
 using Dormerix.Service;
 using Dormerix.Web;
 using Dormerix.Web.Controllers;
 using Dormerix.Web.Models.Forms;
-using StructureMap;
 using Xunit;
 
 namespace Dormerix.Tests
 {
     /// <summary>
     /// Schedule E maintenance through the ScheduleEController that the site's container builds, over
-    /// the stand-in database, for a signed-in user with or without the "Edit" role.
+    /// the stand-in database, for a signed-in user with or without the "Edit" role (app.config's
+    /// membership, role and profile stand-ins).
     /// </summary>
     [Collection("Database")]
     public class ScheduleEControllerTests
     {
         private readonly StringWriter _response = new StringWriter();
         private readonly NameValueCollection _form = new NameValueCollection();
+        private readonly string _editor = "e" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly string _viewer = "v" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         static ScheduleEControllerTests()
         {
@@ -40,30 +41,31 @@ namespace Dormerix.Tests
         {
             database.Clear("ScheduleE");
             DatabaseFixture.UseHttpContext();
+            MembershipCreateStatus status;
+            Membership.CreateUser(_editor, "Secret#1", _editor + "@localhost", "Pet", "Rex", true, out status);
+            Roles.AddUserToRole(_editor, "Edit");
+            Membership.CreateUser(_viewer, "Secret#1", _viewer + "@localhost", "Pet", "Rex", true, out status);
         }
 
         /// <summary>
-        /// The controller for a request by "editor" in the given roles, with the posted form and
-        /// query string; as in the site, the container builds it during the request.
+        /// The controller for a request by that user, in the roles the role provider gives, with the
+        /// posted form and the query string; as in the site, the container builds it during the
+        /// request.
         /// </summary>
-        private ScheduleEController Controller(string query = "", params string[] roles)
+        private ScheduleEController Controller(string userName, string query = "")
         {
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/ScheduleE", query), new HttpResponse(_response))
             {
-                User = new GenericPrincipal(new GenericIdentity("editor"), roles)
+                User = new RolePrincipal(new GenericIdentity(userName))
             };
-            // The site's UserSession reads the user from the profile, which the tests do not
-            // configure: the security context is handed the signed-in user instead.
-            DependencyRegistrar.EnsureDependenciesRegistered();
-            var securityContext = new SecurityContext(null) { User = new User { UserName = "editor", FullName = "Ed Itor" } };
-            var controller = ObjectFactory.Container.With<ISecurityContext>(securityContext).GetInstance<ScheduleEController>();
+            var controller = DependencyRegistrar.Resolve<ScheduleEController>();
             controller.ControllerContext = new ControllerContext(new PostedContext(_form), new RouteData(), controller);
             return controller;
         }
 
         private ScheduleEController Editor()
         {
-            return Controller("", "Edit");
+            return Controller(_editor);
         }
 
         private static ScheduleE Row(int income, int children, int amount)
@@ -106,7 +108,7 @@ namespace Dormerix.Tests
             Row(2500, 1, 300);
             Row(2500, 2, 400);
             Row(2500, 3, 500);
-            var controller = Controller("X-Requested-With=XMLHttpRequest&page=2&size=2", "Edit");
+            var controller = Controller(_editor, "X-Requested-With=XMLHttpRequest&page=2&size=2");
             Assert.True(controller.ActionInvoker.InvokeAction(controller.ControllerContext, "_Paging"));
             Assert.Matches("^\\{\"Data\":\\[\\{[^\\]]*\"Amount\":500[^\\]]*\\}\\],\"Total\":3\\}$", _response.ToString());
         }
@@ -155,7 +157,7 @@ namespace Dormerix.Tests
         {
             var form = Post("300", "1");
             var row = Row(2600, 1, 310);
-            var controller = Controller();
+            var controller = Controller(_viewer);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(controller.Create(new ScheduleEForm { MonthlyIncome = 2500 })).ViewName);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(controller.ScheduleE(form)).ViewName);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(controller.Edit(row.Id, (int?)null)).ViewName);
@@ -215,7 +217,7 @@ namespace Dormerix.Tests
             var stored = Assert.Single(Stored());
             Assert.Equal(420, stored.Amount);
             Assert.Equal(row.Id, stored.Id);
-            Assert.Equal("Ed Itor", stored.ModifiedBy);
+            Assert.Equal(_editor, stored.ModifiedBy);
         }
 
         [Fact]
