@@ -91,6 +91,14 @@ namespace Dormerix.Tests
         }
 
         [Fact]
+        public void ChangeLogon_shows_the_user_with_its_roles_and_profile()
+        {
+            var data = (MembershipUserAndRolesViewData)((ViewResult)Account("Administrator", "GET").ChangeLogon()).Model;
+            Assert.Equal("administrator@localhost", data.User.Email);
+            Assert.Contains("Administrator", data.Roles);
+        }
+
+        [Fact]
         public void A_wrong_password_tells_the_attempts_left_and_the_fifth_the_lockout()
         {
             var controller = Account();
