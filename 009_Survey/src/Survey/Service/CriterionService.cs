@@ -6,7 +6,6 @@ namespace Survey.Service
     using Survey.Core.Domain.Model;
     using Survey.Core.Repository;
 
-    using Tarantino.Core.Commons.DataAccess;
     using Tarantino.Core.Commons.Model;
     using System.Web;
     using System.Collections.Generic;

@@ -7,7 +7,6 @@ namespace Survey.Service
     using Survey.Core.Domain;
     using Survey.Core.Domain.Model;
 
-    using Tarantino.Core.Commons.DataAccess;
     using Tarantino.Core.Commons.Model;
     using System.Web;
 

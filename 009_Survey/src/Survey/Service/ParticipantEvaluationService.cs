@@ -12,7 +12,6 @@ using Survey.Core;
 using Tarantino.Core;
 using Tarantino.Core.Commons.Model;
 using Tarantino.Core.Commons.Utility;
-using Tarantino.Core.Presentation.Utility;
 
 using Survey.Core.Repository;
 

@@ -1,7 +1,6 @@
 namespace Survey.Service
 {
     using Survey.Core.Domain;
-    using Tarantino.Core.Commons.DataAccess;
 
     /// <summary>
     /// Only renames users; the work is left to the repository.

@@ -8,8 +8,6 @@ namespace Survey.Service
     using Survey.Core.Domain.Model;
     using Survey.Core.Repository;
     
-    using Tarantino.Core.Commons.DataAccess;
-    using Tarantino.Core.Commons.Enum;
     using Tarantino.Core.Commons.Model;
 
     /// <summary>

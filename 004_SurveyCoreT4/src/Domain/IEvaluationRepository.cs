@@ -1,0 +1,8 @@
+using Survey.Core.Domain.Model;
+
+namespace Survey.Core.Domain
+{
+    public interface IEvaluationRepository : IKeyedRepository<Evaluation>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Tarantino.Core.Commons.Model;
+
+namespace Survey.Core.Domain
+{
+    public interface IKeyedRepository<T> : IRepository<T> where T : PersistentObject
+    {
+        /// <summary>
+        /// Looks up by a string key rather than the Guid id.
+        /// </summary>
+        T GetByKey(string key);
+    }
+}

@@ -1,0 +1,14 @@
+using Survey.Core.Domain.Model;
+
+namespace Survey.Core.Domain
+{
+    public interface IParticipantResponseRepository : IKeyedRepository<ParticipantResponse>
+    {
+        /// <summary>
+        /// Saves each response of the array.
+        /// </summary>
+        void Save(ParticipantResponse[] model);
+
+        ParticipantResponse GetParticipantResponse(System.Guid id);
+    }
+}

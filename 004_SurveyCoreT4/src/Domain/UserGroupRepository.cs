@@ -1,0 +1,9 @@
+namespace Survey.Core.Domain
+{
+    /// <summary>
+    /// Registered with the container; nothing asks anything of it.
+    /// </summary>
+    public class UserGroupRepository : IUserGroupRepository
+    {
+    }
+}

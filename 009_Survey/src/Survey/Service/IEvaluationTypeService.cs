@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+using Survey.Core.Domain.Model;
+using Survey.Core.Domain;
+
+namespace Survey.Service
+{
+    /// <summary>
+    /// Evaluation types; cached by the implementation.
+    /// </summary>
+    public interface IEvaluationTypeService : IEvaluationTypeRepository
+    {
+    }
+}
