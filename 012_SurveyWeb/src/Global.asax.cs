@@ -1,8 +1,5 @@
 using System.Web.Hosting;
 using System.Web.Security;
-using MvcContrib.Expressions;
-using MvcContrib.Routing;
-using MvcContrib.UI.MenuExtensions;
 using StructureMap;
 using Survey.DependencyResolution;
 

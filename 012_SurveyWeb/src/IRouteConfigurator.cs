@@ -2,7 +2,6 @@ namespace Survey.Web
 {
     using System.Web.Mvc;
     using System.Web.Routing;
-    using MvcContrib.UI.PluralGenerator;
 
     /// <summary>
     /// This class configures the default MVC routing for the application.

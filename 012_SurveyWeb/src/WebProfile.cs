@@ -11,7 +11,7 @@ namespace Survey.Web
         /// </summary>
         public const string VIEW_MODEL = "Survey";
 
-        protected override string ProfileName
+        public override string ProfileName
         {
             get
             {
@@ -19,34 +19,29 @@ namespace Survey.Web
             }
         }
 
-        protected override void Configure()
-        {
-            CreateMaps();
-        }
-
-        private static void CreateMaps()
+        public WebProfile()
         {
             // Nullable dates use the current culture's short date pattern; null becomes an empty
             // string instead of failing.
-            Mapper.CreateMap<System.DateTime?, string>().ConvertUsing(
+            CreateMap<System.DateTime?, string>().ConvertUsing(
                 d => d.HasValue ? d.GetValueOrDefault().ToString("d") : string.Empty);
 
 
-            Mapper.CreateMap<Criterion, CriterionForm>();
-            Mapper.CreateMap<Criterion, CriterionAuthorForm>();
-            Mapper.CreateMap<CriterionType, CriterionTypeForm>();
-            Mapper.CreateMap<Evaluation, EvaluationForm>();
-            Mapper.CreateMap<EvaluationType, EvaluationTypeForm>();
+            CreateMap<Criterion, CriterionForm>();
+            CreateMap<Criterion, CriterionAuthorForm>();
+            CreateMap<CriterionType, CriterionTypeForm>();
+            CreateMap<Evaluation, EvaluationForm>();
+            CreateMap<EvaluationType, EvaluationTypeForm>();
             // Dates are formatted explicitly here. The review period dates always have a value,
             // while a missing final submission date maps to an empty string.
-            Mapper.CreateMap<ParticipantEvaluation, ParticipantEvaluationForm>()
+            CreateMap<ParticipantEvaluation, ParticipantEvaluationForm>()
                 .ForMember(dest => dest.ReviewPeriodStart, src => src.MapFrom(x => x.ReviewPeriodStart.ToShortDateString()))
                 .ForMember(dest => dest.ReviewPeriodEnd, src => src.MapFrom(x => x.ReviewPeriodEnd.ToShortDateString()))
                 .ForMember(dest => dest.FinalSubmissionDate, src => src.MapFrom(x => 
                 x.FinalSubmissionDate.HasValue ? x.FinalSubmissionDate.Value.ToShortDateString() : string.Empty));
-            Mapper.CreateMap<ParticipantResponse, ParticipantResponseForm>();
-            Mapper.CreateMap<ParticipantResponse, SubmittedResponseForm>();
-            Mapper.CreateMap<Response, ResponseForm>();
+            CreateMap<ParticipantResponse, ParticipantResponseForm>();
+            CreateMap<ParticipantResponse, SubmittedResponseForm>();
+            CreateMap<Response, ResponseForm>();
         }
     }
 }

@@ -7,7 +7,6 @@ using Survey.Core.Domain;
 using Survey.Core.Domain.Model;
 using Survey.Core.Services;
 using Survey.Service;
-using Survey.Web.Controllers.Generic;
 using Survey.Web.Helpers.Filters;
 using Survey.Web.Helpers.Mappers;
 using StructureMap;

@@ -10,7 +10,6 @@ using Survey.Web.Helpers.Filters;
 using System.Configuration;
 using Survey.Web.Models.Forms;
 using StructureMap;
-using Tarantino.MvcBase.Controllers;
 
 namespace Survey.Web.Controllers
 {

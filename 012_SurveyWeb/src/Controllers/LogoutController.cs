@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using Survey.Core.Domain;
 using Survey.Core.Domain.Model;
 using Survey.Service;
-using Survey.Web.Controllers.Generic;
 using Survey.Web.Helpers.Filters;
 using Survey.Web.Helpers.Mappers;
 

@@ -1,7 +1,6 @@
 using System;
 using Survey.Core.Domain.Model;
 using System.Web.Mvc;
-using Survey.Website.Models;
 
 namespace Survey.Web.Controllers
 {

@@ -7,11 +7,9 @@ using Survey.Core.Services;
 using Survey.Service;
 using Survey.Web.Helpers.Filters;
 using Survey.Web.Helpers.Mappers;
-using Survey.Web.Helpers.ViewModels;
 using Survey.Web.Models;
 using Survey.Web.Models.Forms;
 using Tarantino.Core.Commons.Model;
-using Tarantino.Core.WebGlue.Annotations;
 using StructureMap;
 
 

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Resources;
 using System.Web.Routing;
-using MvcContrib.PortableAreas;
 
 
 namespace Survey.Web.Helpers

@@ -30,7 +30,7 @@ namespace Survey.Web.Helpers.Filters
 			// Anonymous requests add nothing, so views must allow the user entry to be absent.
 			if (userLoggedIn != null)
 			{
-				MvcContrib.ViewDataExtensions.Add(controller.ViewData, userLoggedIn);
+				ViewDataExtensions.Add(controller.ViewData, userLoggedIn, typeof(Core.Domain.Model.User));
 			}
 		}
 	}

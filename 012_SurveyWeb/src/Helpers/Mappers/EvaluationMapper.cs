@@ -1,7 +1,6 @@
 using System;
 using Survey.Core.Domain;
 using Survey.Core.Domain.Model;
-using Survey.Web.Models.Criteria;
 using Survey.Web.Models.Forms;
 
 namespace Survey.Web.Helpers.Mappers

@@ -297,6 +297,20 @@ namespace Survey.Web.Helpers.Mappers
             return forms.ToArray();
         }
 
+        /// <summary>
+        /// Builds the evaluation form from a participant's submitted response form.
+        /// </summary>
+        public ParticipantEvaluationForm Map(ParticipantSubmitResponseForm response)
+        {
+            return new ParticipantEvaluationForm
+            {
+                Id = response.ParticipantEvaluationId,
+                EvaluationId = response.EvaluationId,
+                ModifiedBy = response.ModifiedBy,
+                ParticipantSubmitResponseForm = response
+            };
+        }
+
         #endregion
         #region Private Methods
 

@@ -15,7 +15,7 @@ namespace Survey.Web.Helpers.ViewPage
             System.Linq.Expressions.Expression<System.Func<TModel, object>> expression)
         {
             var property = ReflectionHelper.FindProperty(expression);
-            var model = ExpressionHelper.Evaluate(expression, baseView.ViewData.Model);
+            var model = Survey.Core.Common.ExpressionHelper.Evaluate(expression, baseView.ViewData.Model);
             var viewData = new ViewDataDictionary(baseView.ViewData) { Model = model };
             // Passes the expression along so the partial can build input names relative to the
             // parent property.

@@ -2,12 +2,9 @@ using System;
 using System.Web;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using Survey.Core.Model.Search;
 
 
 using Survey.Service;
-using Survey.Service.Impl;
-using Survey.Core.Domain.Search;
 using Survey.Core.Domain.Model;
 using Survey.Core;
 using Survey.Web.Models;

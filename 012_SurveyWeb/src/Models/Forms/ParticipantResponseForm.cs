@@ -2,7 +2,6 @@ using System;
 using Survey.Core;
 using Survey.Core.Domain.Model;
 using Survey.Web.Helpers.Validation.Validators;
-using Castle.Components.Validator;
 using System.ComponentModel.DataAnnotations;
 using Survey.Web.Helpers.Validation;
 namespace Survey.Web.Models.Forms

@@ -1,7 +1,6 @@
 namespace Survey.Web.Helpers.Validation.Validators
 {
     using System.Collections.Generic;
-    using Castle.Components.Validator;
     using Survey.Web.Helpers.Validation;
     
     /// <summary>

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Survey.Web.MvcApplication" Language="C#" %>
