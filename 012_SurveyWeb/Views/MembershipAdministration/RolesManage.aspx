@@ -1,0 +1,26 @@
+<%@ Page Language="C#" MasterPageFile="~/Views/Shared/Site.Master" Inherits="Survey.Web.Views.MembershipAdministration.RolesManage" %>
+<asp:Content ID="rolesManageContent" ContentPlaceHolderID="MainContent" runat="server">
+    <h2>Roles</h2>
+    <% Html.RenderPartial("_MembershipUserAndRolesMenu"); %>
+    <table>
+        <tr><th>Role</th><th>Users</th><th></th></tr>
+    <% var roles = (string[])ViewData["Roles"]; var counts = (int[])ViewData["UserCounts"];
+       for (int i = 0; i < roles.Length; i++) { %>
+        <tr>
+            <td><%= Html.ActionLink(roles[i], "Role", new { id = roles[i] }) %></td>
+            <td><%= counts[i] %></td>
+            <td><% using (Html.BeginForm("DeleteRole", "MembershipAdministration", FormMethod.Post)) { %>
+                <%= Html.Hidden("name", roles[i]) %><input type="submit" value="Delete" />
+            <% } %></td>
+        </tr>
+    <% } %>
+    </table>
+    <% int pageIndex = (int)ViewData["PageIndex"], pageSize = (int)ViewData["PageSize"], total = (int)ViewData["TotalRecords"]; %>
+    <p>
+        <% if (pageIndex > 0) { %><%= Html.ActionLink("Previous", "RolesManage", new { pageIndex = pageIndex - 1, pageSize }) %><% } %>
+        <% if ((pageIndex + 1) * pageSize < total) { %><%= Html.ActionLink("Next", "RolesManage", new { pageIndex = pageIndex + 1, pageSize }) %><% } %>
+    </p>
+    <% using (Html.BeginForm("CreateRole", "MembershipAdministration", FormMethod.Post)) { %>
+        <p><label for="role">New role:</label> <%= Html.TextBox("role") %> <input type="submit" value="Create" /></p>
+    <% } %>
+</asp:Content>
