@@ -143,10 +143,10 @@ namespace Survey.Web.Controllers
                     }
                     catch
                     {
-                        return View(model);
+                        return View(MVC.Criterion.Views.Edit, model);
                     }
                 }
-                return View(model);
+                return View(MVC.Criterion.Views.Edit, model);
              }
              return NotAuthorizedView;
         }
@@ -192,6 +192,7 @@ namespace Survey.Web.Controllers
         {
             try
             {
+                _service.Delete(model);
                 return RedirectToAction(MVC.Criterion.Views.Index);
             }
             catch

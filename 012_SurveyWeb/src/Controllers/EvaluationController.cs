@@ -118,7 +118,10 @@ namespace Survey.Web.Controllers
                     if (ModelState.IsValid)
                     {
                         var evaluationService = ObjectFactory.GetInstance<IEvaluationService>();
-                        evaluationService.Save(_mapper.Map(model));
+                        var evaluation = _mapper.Map(model);
+                        evaluationService.Save(evaluation);
+                        // The form shown next carries the stored evaluation's id, for its links.
+                        model.Id = evaluation.Id;
                         return View(MVC.Evaluation.Views.Index, model);
                     }
 
@@ -128,7 +131,7 @@ namespace Survey.Web.Controllers
                 {
                     // Any exception, from configuration, mapping or the save, lands here and
                     // redisplays the posted form.
-                    return View(model);
+                    return View(MVC.Evaluation.Views.Edit, model);
                 }
             }
             return NotAuthorizedView;

@@ -97,7 +97,7 @@ namespace Survey.Web.Controllers
                     }
                 }
 
-                return View(form);
+                return View(MVC.Response.Views.Edit, form);
             }
             else
                 return NotAuthorizedView;
