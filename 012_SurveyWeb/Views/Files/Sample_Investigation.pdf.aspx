@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="System.Web.Mvc.ViewPage" ContentType="application/pdf" %><% Response.Clear(); Response.WriteFile(Server.MapPath("~/Content/Files/Sample_Investigation.pdf")); %>
