@@ -160,7 +160,7 @@ namespace Survey.Web.Controllers
             if (evaluationId.HasValue)
                 backLink += "evaluationId=" + evaluationId.Value;
             if(jurisdictionId.HasValue)
-                backLink += "jurisdictionId=" + jurisdictionId.Value;
+                backLink += "+jurisdictionId=" + jurisdictionId.Value;
 
             ViewData["BackLink"] = backLink;
 
@@ -653,7 +653,7 @@ namespace Survey.Web.Controllers
                 return RedirectToAction(MVC.ParticipantEvaluation.Actions.Edit, new { id = entity.Id });
             }
             else
-                return RedirectToAction(NotAuthorizedView);
+                return RedirectToAction(MVC.ParticipantEvaluation.Edit(id));
         }
 
         #region - Helpers -
@@ -857,7 +857,7 @@ namespace Survey.Web.Controllers
 
                 _partEvalSvc.Delete(entity);
 
-                return View(MVC.ParticipantEvaluation.Views.Index);
+                return RedirectToAction(MVC.ParticipantEvaluation.Actions.Index);
             }
             catch (Exception e)
             {
