@@ -4,6 +4,10 @@
     <li><%= Html.ActionLink("About", "About", "Home") %></li>
 <% if (Request.IsAuthenticated) { %>
     <li><%= Html.ActionLink("Dashboard", "Dashboard", "Home") %></li>
+    <li><%= Html.ActionLink("Surveys", "Index", "ParticipantEvaluation") %></li>
+    <% if (Page.User.IsInRole("Author")) { %>
+    <li><%= Html.ActionLink("Evaluations", "Index", "Evaluation") %></li>
+    <% } %>
     <li><%= Html.ActionLink("Files", "Directory", "Files") %></li>
     <li><%= Html.ActionLink("Profile", "Profile", "Account") %></li>
     <li><%= Html.ActionLink("Change Password", "ChangePassword", "Account") %></li>
