@@ -7,7 +7,7 @@
 <% } else { %>
 <table class="cases">
     <tr><th>Case Id</th><th>Evaluation</th><th>Jurisdiction</th><th>Caseworker</th><th>Supervisor</th><th>Opened</th>
-        <th>Answered</th><th>Completed</th><th>Modified</th><th>Submitted</th><th></th></tr>
+        <th>Completed</th><th>Modified</th><th>Submitted</th><th></th></tr>
     <% foreach (var item in cases) { %>
     <tr>
         <td><%= item.CaseId %></td>
@@ -16,7 +16,6 @@
         <td><%= Html.Encode(item.ParticipantName) %></td>
         <td><%= Html.Encode(item.SupervisorName) %></td>
         <td><%= Html.Encode(item.CaseOpeningDate) %></td>
-        <td><%= item.ResponseCount %></td>
         <td><%= item.IsCompleted ? "Yes" : "No" %></td>
         <td><%= item.ModifiedDate.ToShortDateString() %> <%= Html.Encode(item.ModifiedBy) %></td>
         <td><%= Html.Encode(item.FinalSubmissionDate) %></td>

@@ -746,7 +746,7 @@ namespace Survey.Web.Controllers
                     {
                         errors.Add("Response for " + model.Code[i] + " must not exceed 500 characters");
                         noConstraintErrors = false;
-                        model.Response[i] = model.Response[i].Substring(0, 499);//truncate
+                        model.Response[i] = model.Response[i].Substring(0, 500);//truncate
                     }
                 }
             }
