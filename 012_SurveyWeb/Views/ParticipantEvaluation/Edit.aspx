@@ -27,6 +27,6 @@
         <%     }
                Html.RenderPartial("_ParticipantResponse", item);
            } %>
-        <% if (!readOnly) { %><p><input type="submit" value="Save answers" /></p><% } %>
+        <% if (!readOnly && model.ParticipantResponseForm.Length > 0) { %><p><input type="submit" value="Save answers" /></p><% } %>
     <% } %>
 </asp:Content>
