@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -11,12 +10,9 @@ namespace SqlServerStandIn
 {
     /// <summary>
     /// Hands on to a Mono.Data.Sqlite command; the text is rewritten just before it runs.
-    /// Set the environment variable SQLSERVER_STANDIN_LOG to a file name to have each statement
-    /// appended to that file, before and after the rewrite.
     /// </summary>
     public sealed class StandInCommand : DbCommand
     {
-        private static readonly string Log = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_LOG");
         private readonly SqliteCommand _inner;
         private StandInConnection _connection;
         private StandInTransaction _transaction;
@@ -102,8 +98,6 @@ namespace SqlServerStandIn
         private SqliteCommand Prepared()
         {
             _inner.CommandText = Rewrite(CommandText);
-            if (Log != null)
-                File.AppendAllText(Log, CommandText + "\n  => " + _inner.CommandText + "\n");
             return _inner;
         }
 

@@ -8,11 +8,6 @@ namespace StructureMap
     {
         private static IContainer _container = new Container();
 
-        public static IContainer Container
-        {
-            get { return _container; }
-        }
-
         /// <summary>
         /// Replaces the container with one built from the given registrations.
         /// </summary>

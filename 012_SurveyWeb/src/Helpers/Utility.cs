@@ -1,19 +1,10 @@
 using System;
 using System.Text.RegularExpressions;
-using System.Web.Profile;
 
 namespace Survey.Web.Helpers
 {
     public static class Utility
     {
-        /// <summary>
-        /// The cast yields null if the provider returns some other profile type.
-        /// </summary>
-        public static ProfileCommon GetProfile(string userName)
-        {
-            return ProfileBase.Create(userName, true) as ProfileCommon;
-        }
-
         /// <summary>
         /// Null or non-matching input returns false and sets the result to Guid.Empty.
         /// </summary>

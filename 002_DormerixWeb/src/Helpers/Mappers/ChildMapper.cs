@@ -4,8 +4,16 @@ using Dormerix.Core.Domain;
 using Dormerix.Web.Models.Forms;
 namespace Dormerix.Web.Helpers.Mappers
 {
-    public partial class ChildMapper : AutoFormMapper<Core.Domain.Model.Child, ChildForm>, IChildMapper
+    public class ChildMapper : AutoFormMapper<Core.Domain.Model.Child, ChildForm>, IChildMapper
     {
+        readonly IChildRepository _childRep;
+
+        public ChildMapper(IChildRepository repository)
+            :base(repository)
+        {
+            _childRep = repository;
+        }
+
         /// <summary>
         /// Only Dob and Name are copied. Any other Child fields keep their constructor values.
         /// </summary>

@@ -72,7 +72,7 @@ namespace Dormerix.Web.Helpers.Mappers
         }
 
         /// <summary>
-        /// An empty Child array is mapped, so the result is always an empty ChildForm array.
+        /// An empty Child array is mapped, so the result is the blank rows that ChildMapper pads to the NumberOfChildren setting.
         /// </summary>
         public ChildForm[] GetChildren()
         {
