@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
-using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Profile;
-using System.Web.Routing;
 using System.Web.Security;
-using Dormerix.DependencyResolution;
 using Dormerix.Web;
 using Dormerix.Web.Controllers;
 using Dormerix.Web.Models.Forms;
@@ -37,26 +34,9 @@ namespace Dormerix.Tests
             Membership.CreateUser(_user, "Secret#1", _user + "@localhost", "Pet", "Rex", true, out status);
         }
 
-        /// <summary>
-        /// A controller of the container for a request by that user (anonymous when null), with the
-        /// roles the role provider gives, the posted form and the referrer.
-        /// </summary>
-        private T Controller<T>(string userName, string method = "POST") where T : Controller
-        {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null))
-            {
-                User = new RolePrincipal(new GenericIdentity(userName ?? ""))
-            };
-            var controller = DependencyRegistrar.Resolve<T>();
-            var route = new RouteData();
-            route.Values["action"] = "Test";
-            controller.ControllerContext = new ControllerContext(new Context(method, _form, _referrer), route, controller);
-            return controller;
-        }
-
         private AccountController Account(string userName = null, string method = "POST")
         {
-            return Controller<AccountController>(userName, method);
+            return Site.Controller<AccountController>(userName, _form, method, _referrer);
         }
 
         private static List<string> Errors(ViewDataDictionary data)
@@ -185,7 +165,7 @@ namespace Dormerix.Tests
         public void Profile_saves_the_names_and_the_dashboard_shows_them()
         {
             Assert.Equal("ChangeProfileSuccess", ((ViewResult)Account(_user).Profile(null, null, "Ann", "Lee")).ViewName);
-            var dashboard = (ViewResult)Controller<HomeController>(_user, "GET").Dashboard();
+            var dashboard = (ViewResult)Site.Controller<HomeController>(_user, method: "GET").Dashboard();
             Assert.Equal("Ann Lee", ((Dormerix.Web.ProfileCommon)dashboard.Model).FullName);
         }
 
@@ -201,45 +181,8 @@ namespace Dormerix.Tests
         [Fact]
         public void The_administrator_is_sent_from_the_dashboard_to_the_user_list()
         {
-            var result = (RedirectToRouteResult)Controller<HomeController>("Administrator", "GET").Dashboard();
+            var result = (RedirectToRouteResult)Site.Controller<HomeController>("Administrator", method: "GET").Dashboard();
             Assert.Equal("../MembershipAdministration/ListUsers", result.RouteValues["action"]);
-        }
-
-        /// <summary>
-        /// The current request, seen with the given verb, posted form and referrer.
-        /// </summary>
-        private class Context : HttpContextWrapper
-        {
-            private readonly HttpRequestBase _request;
-
-            public Context(string method, NameValueCollection form, string referrer)
-                : base(HttpContext.Current)
-            {
-                _request = new Request(HttpContext.Current.Request, method, form, referrer);
-            }
-
-            public override HttpRequestBase Request
-            {
-                get { return _request; }
-            }
-        }
-
-        private class Request : HttpRequestWrapper
-        {
-            private readonly string _method, _referrer;
-            private readonly NameValueCollection _form;
-
-            public Request(HttpRequest request, string method, NameValueCollection form, string referrer)
-                : base(request)
-            {
-                _method = method;
-                _form = form;
-                _referrer = referrer;
-            }
-
-            public override string HttpMethod { get { return _method; } }
-            public override NameValueCollection Form { get { return _form; } }
-            public override Uri UrlReferrer { get { return _referrer == null ? null : new Uri(_referrer); } }
         }
     }
 }

@@ -1,8 +1,5 @@
 using System.IO;
-using System.Web;
 using System.Web.Mvc;
-using System.Web.Routing;
-using Dormerix.DependencyResolution;
 using Dormerix.Web.Controllers;
 using Xunit;
 
@@ -20,40 +17,6 @@ namespace Dormerix.Tests
             DatabaseFixture.UseHttpContext();
         }
 
-        private static T Controller<T>(string name, string action) where T : Controller
-        {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-            var controller = DependencyRegistrar.Resolve<T>();
-            var route = new RouteData();
-            route.Values["controller"] = name;
-            route.Values["action"] = action;
-            controller.ControllerContext = new ControllerContext(new SiteContext(), route, controller);
-            return controller;
-        }
-
-        /// <summary>
-        /// The request of a site whose root is the test directory, as the site's host maps paths.
-        /// </summary>
-        private class SiteContext : HttpContextWrapper
-        {
-            public SiteContext() : base(HttpContext.Current)
-            {
-            }
-
-            public override HttpServerUtilityBase Server
-            {
-                get { return new SiteServer(); }
-            }
-        }
-
-        private class SiteServer : HttpServerUtilityBase
-        {
-            public override string MapPath(string path)
-            {
-                return Path.Combine(HttpRuntime.AppDomainAppPath, path.TrimStart('~', '/'));
-            }
-        }
-
         private static void AssertGoesToAccountLogout(RedirectToRouteResult result)
         {
             Assert.Equal("Account", result.RouteValues["controller"]);
@@ -63,32 +26,36 @@ namespace Dormerix.Tests
         [Fact]
         public void Administrator_Index_shows_the_administration_of_the_application()
         {
-            var result = (ViewResult)Controller<AdministratorController>("Administrator", "Index").Index();
+            var result = (ViewResult)Site.Controller<AdministratorController>(null).Index();
             Assert.Equal("", result.ViewName);
             Assert.Equal("Dormerix", result.ViewData["AppName"]);
             Assert.Equal("Administration", result.ViewData["Title"]);
         }
 
+        /// <summary>
+        /// The "Log off" links of the dashboard, the administrator's and the membership
+        /// administration's index pages, and the Logout address; the other LogOut actions, which no
+        /// page links, are the same one-line redirect.
+        /// </summary>
         [Fact]
         public void Each_LogOut_goes_to_the_account_logout()
         {
-            AssertGoesToAccountLogout(Controller<AdministratorController>("Administrator", "LogOut").LogOut());
-            AssertGoesToAccountLogout(Controller<LogoutController>("Logout", "Index").Index());
-            AssertGoesToAccountLogout(Controller<LogoutController>("Logout", "LogOut").LogOut());
-            AssertGoesToAccountLogout(Controller<FilesController>("Files", "LogOut").LogOut());
-            AssertGoesToAccountLogout(Controller<MembershipAdministrationController>("MembershipAdministration", "LogOut").LogOut());
+            AssertGoesToAccountLogout(Site.Controller<HomeController>(null).LogOut());
+            AssertGoesToAccountLogout(Site.Controller<AdministratorController>(null).LogOut());
+            AssertGoesToAccountLogout(Site.Controller<MembershipAdministrationController>(null).LogOut());
+            AssertGoesToAccountLogout(Site.Controller<LogoutController>(null).Index());
         }
 
         [Fact]
         public void Files_Directory_shows_the_Index_view()
         {
-            Assert.Equal("Index", ((ViewResult)Controller<FilesController>("Files", "Directory").Directory()).ViewName);
+            Assert.Equal("Index", ((ViewResult)Site.Controller<FilesController>(null).Directory()).ViewName);
         }
 
         [Fact]
         public void Sample_Investigation_sends_the_sample_PDF_beside_the_Files_views()
         {
-            var result = (FilePathResult)Controller<FilesController>("Files", "Sample_Investigation").Sample_Investigation();
+            var result = (FilePathResult)Site.Controller<FilesController>(null).Sample_Investigation();
             Assert.Equal("application/pdf", result.ContentType);
             Assert.EndsWith(Path.Combine("Views", "Files", "Sample_Investigation.pdf"), result.FileName);
         }
@@ -96,7 +63,7 @@ namespace Dormerix.Tests
         [Fact]
         public void GetPDF_sends_the_named_file_as_a_PDF()
         {
-            var result = (FilePathResult)Controller<FilesController>("Files", "GetPDF").GetPDF("Guide.pdf");
+            var result = (FilePathResult)Site.Controller<FilesController>(null).GetPDF("Guide.pdf");
             Assert.Equal("Guide.pdf", result.FileName);
             Assert.Equal("application/pdf", result.ContentType);
         }

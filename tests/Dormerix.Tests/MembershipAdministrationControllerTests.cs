@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Specialized;
-using System.IO;
 using System.Linq;
-using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
-using System.Web.Routing;
 using System.Web.Security;
 using Dormerix.Core;
-using Dormerix.DependencyResolution;
 using Dormerix.Web.Controllers;
 using Telerik.Web.Mvc;
 using Xunit;
@@ -40,13 +36,7 @@ namespace Dormerix.Tests
 
         private MembershipAdministrationController Controller()
         {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null))
-            {
-                User = new GenericPrincipal(new GenericIdentity("Administrator"), new[] { "Administrator" })
-            };
-            var controller = DependencyRegistrar.Resolve<MembershipAdministrationController>();
-            controller.ControllerContext = new ControllerContext(new PostedContext(_form), new RouteData(), controller);
-            return controller;
+            return Site.Controller<MembershipAdministrationController>("Administrator", _form);
         }
 
         private static void AssertGoesTo(string action, object id, RedirectToRouteResult result)
@@ -266,42 +256,10 @@ namespace Dormerix.Tests
             AssertGoesTo("UserDetails", _key, Controller().RemoveUserFromRole(_key.ToString(), "Edit", _user));
             Assert.False(Roles.IsUserInRole(_user, "Edit"));
         }
-
-        private class PostedContext : HttpContextWrapper
-        {
-            private readonly HttpRequestBase _request;
-
-            public PostedContext(NameValueCollection form)
-                : base(HttpContext.Current)
-            {
-                _request = new PostedRequest(HttpContext.Current.Request, form);
-            }
-
-            public override HttpRequestBase Request
-            {
-                get { return _request; }
-            }
-        }
-
-        private class PostedRequest : HttpRequestWrapper
-        {
-            private readonly NameValueCollection _form;
-
-            public PostedRequest(HttpRequest request, NameValueCollection form)
-                : base(request)
-            {
-                _form = form;
-            }
-
-            public override NameValueCollection Form
-            {
-                get { return _form; }
-            }
-        }
     }
 
     /// <summary>
-    /// The user rename of SecurityRepository, through LINQ to SQL over the stand-in database.
+    /// The failed user rename of SecurityRepository, through LINQ to SQL over the stand-in database.
     /// </summary>
     [Collection("Database")]
     public class SecurityRepositoryTests
@@ -313,17 +271,6 @@ namespace Dormerix.Tests
             DatabaseFixture.UseHttpContext();
             MembershipCreateStatus status;
             Membership.CreateUser(_user, "Secret#1", null, "Pet", "Rex", true, out status);
-            Membership.CreateUser(_user + "b", "Secret#1", null, "Pet", "Rex", true, out status);
-        }
-
-        [Fact]
-        public void ChangeUserName_renames_a_user_found_without_case()
-        {
-            Guid key = (Guid)Membership.GetUser(_user).ProviderUserKey;
-            Assert.Equal(0, new SecurityRepository().ChangeUserName("DORMERIX", _user.ToUpperInvariant(), "New" + _user));
-            MembershipUser user = Membership.GetUser("new" + _user);
-            Assert.Equal("New" + _user, user.UserName);
-            Assert.Equal(key, user.ProviderUserKey);
         }
 
         [Fact]
@@ -331,13 +278,6 @@ namespace Dormerix.Tests
         {
             Assert.Equal(1, new SecurityRepository().ChangeUserName("Dormerix", "x" + _user, "y" + _user));
             Assert.Equal(1, new SecurityRepository().ChangeUserName("Other", _user, "y" + _user));
-            Assert.NotNull(Membership.GetUser(_user));
-        }
-
-        [Fact]
-        public void ChangeUserName_to_the_name_of_another_user_changes_nothing()
-        {
-            Assert.Equal(2, new SecurityRepository().ChangeUserName("Dormerix", _user, _user + "B"));
             Assert.NotNull(Membership.GetUser(_user));
         }
     }

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
-using System.Security.Principal;
-using System.Web;
 using System.Web.Mvc;
-using System.Web.Routing;
 using System.Web.Security;
 using Dormerix.Core.Domain.Model;
 using Dormerix.DependencyResolution;
@@ -47,20 +44,9 @@ namespace Dormerix.Tests
             Membership.CreateUser(_viewer, "Secret#1", _viewer + "@localhost", "Pet", "Rex", true, out status);
         }
 
-        /// <summary>
-        /// The controller for a request by that user, in the roles the role provider gives, with the
-        /// posted form and the query string; as in the site, the container builds it during the
-        /// request.
-        /// </summary>
         private ScheduleEController Controller(string userName, string query = "")
         {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/ScheduleE", query), new HttpResponse(_response))
-            {
-                User = new RolePrincipal(new GenericIdentity(userName))
-            };
-            var controller = DependencyRegistrar.Resolve<ScheduleEController>();
-            controller.ControllerContext = new ControllerContext(new PostedContext(_form), new RouteData(), controller);
-            return controller;
+            return Site.Controller<ScheduleEController>(userName, _form, query: query, response: _response);
         }
 
         private ScheduleEController Editor()
@@ -221,48 +207,15 @@ namespace Dormerix.Tests
         }
 
         [Fact]
-        public void Delete_removes_the_row()
+        public void Delete_removes_the_row_and_the_cached_list()
         {
             var row = Row(2500, 2, 400);
             Row(2500, 1, 300);
+            Assert.Equal(2, ((ScheduleEForm[])((ViewResult)Editor().Index()).Model).Length);
             var result = Assert.IsType<RedirectToRouteResult>(Editor().Delete(new ScheduleE { Id = row.Id }));
             Assert.Equal("Index", result.RouteValues["action"]);
             Assert.Equal(new[] { 1 }, Stored().Select(x => x.NumberOfChildren));
-        }
-
-        /// <summary>
-        /// The current request, with the form that the test posts.
-        /// </summary>
-        private class PostedContext : HttpContextWrapper
-        {
-            private readonly HttpRequestBase _request;
-
-            public PostedContext(NameValueCollection form)
-                : base(HttpContext.Current)
-            {
-                _request = new PostedRequest(HttpContext.Current.Request, form);
-            }
-
-            public override HttpRequestBase Request
-            {
-                get { return _request; }
-            }
-        }
-
-        private class PostedRequest : HttpRequestWrapper
-        {
-            private readonly NameValueCollection _form;
-
-            public PostedRequest(HttpRequest request, NameValueCollection form)
-                : base(request)
-            {
-                _form = form;
-            }
-
-            public override NameValueCollection Form
-            {
-                get { return _form; }
-            }
+            Assert.Equal(new[] { 1 }, ((ScheduleEForm[])((ViewResult)Editor().Index()).Model).Select(x => x.NumberOfChildren));
         }
     }
 }

@@ -1,21 +1,25 @@
 using System;
-using System.Linq;
-using Dormerix.Core.Domain;
 using Dormerix.Core.Domain.Model;
+using Dormerix.DependencyResolution;
 using Dormerix.Service;
 using Xunit;
 
 namespace Dormerix.Tests
 {
+    /// <summary>
+    /// The Schedule E service's lookups that no controller calls, through the service the site's
+    /// container builds, over the stand-in database.
+    /// </summary>
     [Collection("Database")]
     public class ScheduleEServiceTests
     {
-        private readonly ScheduleEService _service = new ScheduleEService(new ScheduleERepository());
+        private readonly IScheduleEService _service;
 
         public ScheduleEServiceTests(DatabaseFixture database)
         {
             database.Clear("ScheduleE");
             DatabaseFixture.UseHttpContext();
+            _service = DependencyRegistrar.Resolve<IScheduleEService>();
         }
 
         private ScheduleE Save(int income, int children, int amount)
@@ -30,41 +34,11 @@ namespace Dormerix.Tests
         }
 
         [Fact]
-        public void Save_inserts_then_updates_the_row_of_the_same_income_and_children()
-        {
-            var first = Save(2500, 2, 400);
-            Assert.NotEqual(Guid.Empty, first.Id);
-            var second = Save(2500, 2, 450);
-            Assert.Equal(first.Id, second.Id);
-            var row = Assert.Single(_service.GetAll());
-            Assert.Equal(450, row.Amount);
-            Assert.Equal(new DateTime(2009, 1, 1), row.EffectiveDate);
-            Assert.Equal("test", row.ModifiedBy);
-        }
-
-        [Fact]
-        public void GetById_finds_the_row_and_null_for_an_unknown_id()
-        {
-            var saved = Save(2500, 1, 300);
-            Assert.Equal(300, _service.GetById(saved.Id).Amount);
-            Assert.Null(_service.GetById(Guid.NewGuid()));
-        }
-
-        [Fact]
         public void GetByKey_matches_the_income_text()
         {
             Save(2500, 1, 300);
             Assert.Equal(2500, _service.GetByKey("2500").MonthlyIncome);
             Assert.Null(_service.GetByKey("2600"));
-        }
-
-        [Fact]
-        public void GetByIncome_orders_by_children()
-        {
-            Save(2500, 3, 500);
-            Save(2500, 1, 300);
-            Save(2600, 2, 410);
-            Assert.Equal(new[] { 1, 3 }, _service.GetByIncome(2500).Select(x => x.NumberOfChildren));
         }
 
         [Fact]
@@ -85,26 +59,6 @@ namespace Dormerix.Tests
             Assert.Equal(2500, _service.GetMinMonthlyIncome());
             Assert.Equal(2700, _service.GetMaxMonthlyIncome());
             Assert.Equal(4, _service.GetMaxNumberOfChildren());
-        }
-
-        [Fact]
-        public void GetAll_orders_by_children_then_keeps_income_order()
-        {
-            Save(2600, 1, 310);
-            Save(2500, 2, 400);
-            Save(2500, 1, 300);
-            Assert.Equal(new[] { "2500/1", "2600/1", "2500/2" },
-                _service.GetAll().Select(x => x.MonthlyIncome + "/" + x.NumberOfChildren));
-        }
-
-        [Fact]
-        public void Delete_removes_the_row_and_the_cached_list()
-        {
-            var saved = Save(2500, 1, 300);
-            Assert.Single(_service.GetAll());
-            _service.Delete(saved);
-            Assert.Null(_service.GetById(saved.Id));
-            Assert.Empty(_service.GetAll());
         }
     }
 }
