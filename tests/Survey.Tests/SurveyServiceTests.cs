@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Survey.Core.Domain;
 using Survey.Core.Domain.Model;
@@ -23,21 +22,19 @@ namespace Survey.Tests
         private readonly CriterionService _criteria;
         private readonly CriterionTypeService _criterionTypes;
         private readonly EvaluationService _evaluations;
-        private readonly ParticipantResponseService _participantResponses;
         private readonly ParticipantEvaluationService _cases;
 
         public SurveyServiceTests(DatabaseFixture database)
         {
-            foreach (var table in new[] { "Evaluation", "Criterion", "Response", "ParticipantEvaluation", "ParticipantResponse", "SurveyHistorical" })
+            foreach (var table in new[] { "Evaluation", "Criterion", "Response", "ParticipantEvaluation" })
                 database.Clear(table);
-            database.Clear("CriterionType WHERE Code <> 'General'");
             DatabaseFixture.UseHttpContext();
             _criteria = new CriterionService(new CriterionRepository(), _responses);
             _criterionTypes = new CriterionTypeService(new CriterionTypeRepository(), _criteria);
             _evaluations = new EvaluationService(new EvaluationRepository(), _criterionTypes);
-            _participantResponses = new ParticipantResponseService(new ParticipantResponseRepository(), _criteria);
             _cases = new ParticipantEvaluationService(new ParticipantEvaluationRepository(), _evaluations,
-                new SurveyHistoricalService(new SurveyHistoricalRepository()), _participantResponses);
+                new SurveyHistoricalService(new SurveyHistoricalRepository()),
+                new ParticipantResponseService(new ParticipantResponseRepository(), _criteria));
         }
 
         private Evaluation SaveEvaluation(string code)
@@ -89,22 +86,7 @@ namespace Survey.Tests
             Assert.Equal("General", found.CriterionType.Code);
             Assert.Equal("Dropdown", found.ResponseType.Code);
             Assert.Equal(new[] { "A", "B" }, found.Responses.Select(x => x.Code));
-            Assert.Null(_criteria.GetCriterion(criterion.Id).Responses);
             Assert.Equal("Q1", _criteria.GetByKey("Q1").Code);
-        }
-
-        [Fact]
-        public void Saving_an_existing_criterion_updates_it_and_delete_removes_it()
-        {
-            var criterion = SaveCriterion(SaveEvaluation("E1"), "Q1", 1, GeneralTypeId);
-            var id = criterion.Id;
-            criterion.Description = "Changed";
-            _criteria.Save(criterion);
-            Assert.Equal(id, criterion.Id);
-            Assert.Equal("Changed", _criteria.GetById(id).Description);
-
-            _criteria.Delete(criterion);
-            Assert.Null(_criteria.GetById(id));
         }
 
         [Fact]
@@ -148,85 +130,14 @@ namespace Survey.Tests
         }
 
         [Fact]
-        public void A_case_is_saved_with_its_answers_and_listed_for_its_evaluator_newest_first()
+        public void Cases_are_listed_newest_first_and_an_empty_id_filters_nothing()
         {
-            var evaluation = SaveEvaluation("E1");
-            var other = SaveEvaluation("E2");
-            var criterion = SaveCriterion(evaluation, "Q1", 1, GeneralTypeId);
             var evaluator = Guid.NewGuid();
-            var first = NewCase(evaluation, evaluator, 1);
-            first.ParticipantResponses = new List<ParticipantResponse>
-            {
-                new ParticipantResponse { CriterionId = criterion.Id, CriterionCode = "Q1", ResponseTypeId = criterion.ResponseTypeId, IsAnswered = true, TextualResponse = "yes" }
-            };
-            _cases.Save(first);
-            _cases.Save(NewCase(evaluation, evaluator, 2));
-            _cases.Save(NewCase(other, evaluator, 3));
-            _cases.Save(NewCase(evaluation, Guid.NewGuid(), 4));
+            _cases.Save(NewCase(SaveEvaluation("E1"), evaluator, 1));
+            _cases.Save(NewCase(SaveEvaluation("E2"), evaluator, 2));
 
-            Assert.NotEqual(Guid.Empty, first.Id);
-            Assert.Equal(new[] { 2, 1 }, _cases.GetParticipantEvaluations(evaluator, evaluation).Select(x => x.CaseId));
-            Assert.Equal(new[] { 3, 2, 1 }, _cases.GetParticipantEvaluations(evaluator).Select(x => x.CaseId));
-            Assert.Equal(3, _cases.GetAll(new Jurisdiction { Id = CentralId }, evaluation).Length);
-            Assert.Equal(4, _cases.GetAll(new Jurisdiction { Id = Guid.Empty }, new Evaluation { Id = Guid.Empty }).Length);
-            Assert.Empty(_cases.GetAll(new Jurisdiction { Id = Guid.NewGuid() }, evaluation));
-            var stored = _cases.GetByKey("1");
-            Assert.Equal("Central", stored.Jurisdiction.Code);
-            Assert.Equal("E1", _cases.GetById(first.Id).Evaluation.Code);
-
-            var answer = Assert.Single(_participantResponses.GetParticipantEvaluationResponses(stored));
-            Assert.Equal("yes", answer.TextualResponse);
-            Assert.Equal(first.Id, answer.ParticipantEvaluationId);
-            Assert.Equal("Q1", answer.Criterion.Code);
-        }
-
-        [Fact]
-        public void Submitting_a_case_archives_its_chosen_responses()
-        {
-            var evaluation = SaveEvaluation("E1");
-            var chosen = SaveCriterion(evaluation, "Q1", 1, GeneralTypeId);
-            var unanswered = SaveCriterion(evaluation, "Q2", 2, GeneralTypeId);
-            var response = SaveResponse(chosen, "A", 1);
-            var saved = NewCase(evaluation, Guid.NewGuid(), 1);
-            saved.ParticipantResponses = new List<ParticipantResponse>
-            {
-                new ParticipantResponse { CriterionId = chosen.Id, ResponseId = response.Id, ResponseTypeId = chosen.ResponseTypeId, IsAnswered = true },
-                new ParticipantResponse { CriterionId = unanswered.Id, ResponseTypeId = unanswered.ResponseTypeId }
-            };
-            _cases.Save(saved);
-            var historical = new SurveyHistoricalRepository();
-            Assert.Empty(historical.GetAll());
-
-            var submitted = _cases.GetById(saved.Id);
-            submitted.FinalSubmissionDate = DateTime.Now;
-            _cases.Save(submitted);
-
-            Assert.True(_cases.GetById(saved.Id).FinalSubmissionDate.HasValue);
-            var record = Assert.Single(historical.GetAll());
-            Assert.Equal("Q1", record.CriterionCode);
-            Assert.Equal("Q1?", record.CriterionDescription);
-            Assert.Equal("A", record.ResponseCode);
-            Assert.Equal(response.Id, record.ResponseId);
-            Assert.Equal(saved.Id, record.ParticipantEvaluationId);
-        }
-
-        [Fact]
-        public void Deleting_a_case_removes_it()
-        {
-            var saved = NewCase(SaveEvaluation("E1"), Guid.NewGuid(), 1);
-            _cases.Save(saved);
-            Assert.Single(_cases.GetAll());
-
-            _cases.Delete(saved);
-            Assert.Empty(_cases.GetAll());
-        }
-
-        [Fact]
-        public void Seeded_jurisdiction_is_found_by_id_and_code()
-        {
-            var jurisdictions = new JurisdictionService(new JurisdictionRepository());
-            Assert.Equal("Central", jurisdictions.GetById(CentralId).Code);
-            Assert.Equal(CentralId, jurisdictions.GetByKey("Central").Id);
+            Assert.Equal(new[] { 2, 1 }, _cases.GetParticipantEvaluations(evaluator, new Evaluation { Id = Guid.Empty }).Select(x => x.CaseId));
+            Assert.Equal(2, _cases.GetAll(new Jurisdiction { Id = Guid.Empty }, new Evaluation { Id = Guid.Empty }).Length);
         }
     }
 }

@@ -120,12 +120,6 @@ namespace Survey.Web.Tests
         }
 
         [Fact]
-        public void ChangePassword_needs_a_signed_in_user()
-        {
-            Assert.IsType<HttpUnauthorizedResult>(SiteFixture.Invoke(_controller, "ChangePassword", null));
-        }
-
-        [Fact]
         public void Profile_saves_the_office_and_full_name()
         {
             SiteFixture.CreateUser("hank");

@@ -41,13 +41,6 @@ namespace Survey.Web.Tests
             return SiteFixture.Invoke(Controller<T>(roles), action, SiteFixture.User("ann", roles), method, form);
         }
 
-        private static Evaluation NewEvaluation(string code)
-        {
-            var evaluation = new Evaluation { Code = code, Description = code, EvaluationTypeId = new Guid("00000000-0000-0000-0000-000000000001"), ModifiedDate = DateTime.Now };
-            DependencyRegistrar.Resolve<IEvaluationService>().Save(evaluation);
-            return evaluation;
-        }
-
         private static Criterion NewCriterion(Evaluation evaluation, string code, int ordinal)
         {
             var criterion = new Criterion
@@ -100,7 +93,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Without_the_Author_role_the_authoring_screens_are_not_authorized()
         {
-            var evaluation = NewEvaluation("NOAUTH-1");
+            var evaluation = SiteFixture.NewEvaluation("NOAUTH-1");
             var criterion = NewCriterion(evaluation, "NA1", 1);
 
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run<EvaluationController>("Author", "GET", null)).ViewName);
@@ -112,7 +105,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Edit_saves_the_evaluation_and_goes_to_the_index()
         {
-            var evaluation = NewEvaluation("EDIT-1");
+            var evaluation = SiteFixture.NewEvaluation("EDIT-1");
 
             var result = Assert.IsType<RedirectToRouteResult>(Run<EvaluationController>("Edit", "POST", new NameValueCollection
             {
@@ -129,7 +122,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void List_shows_one_evaluation_with_its_criteria_by_ordinal()
         {
-            var evaluation = NewEvaluation("LIST-1");
+            var evaluation = SiteFixture.NewEvaluation("LIST-1");
             NewCriterion(evaluation, "L2", 2);
             NewCriterion(evaluation, "L1", 1);
 
@@ -143,7 +136,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void The_lists_show_every_evaluation_criteria_by_ordinal_a_criterion_and_every_response()
         {
-            var evaluation = NewEvaluation("LISTS-1");
+            var evaluation = SiteFixture.NewEvaluation("LISTS-1");
             var second = NewCriterion(evaluation, "LS2", -1);
             var first = NewCriterion(evaluation, "LS1", -2);
             DependencyRegistrar.Resolve<IResponseService>().Save(new Response { CriterionId = first.Id, Code = "LSR", ModifiedDate = DateTime.Now });
@@ -161,7 +154,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Criterion_Create_saves_it_and_offers_the_next_one_of_the_evaluation()
         {
-            var evaluation = NewEvaluation("CRIT-1");
+            var evaluation = SiteFixture.NewEvaluation("CRIT-1");
 
             var result = Assert.IsType<RedirectToRouteResult>(Run<CriterionController>("Create", "POST", CriterionFields(evaluation, "C1", "1"), "Author"));
 
@@ -175,7 +168,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Criterion_Create_with_an_ordinal_that_is_no_number_shows_the_form_with_its_message()
         {
-            var evaluation = NewEvaluation("CRIT-2");
+            var evaluation = SiteFixture.NewEvaluation("CRIT-2");
             var controller = Controller<CriterionController>("Author");
 
             var result = Assert.IsType<ViewResult>(SiteFixture.Invoke(controller, "Create", SiteFixture.User("ann", "Author"), "POST",
@@ -189,7 +182,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Criterion_Edit_saves_it_and_Delete_deletes_it()
         {
-            var evaluation = NewEvaluation("CRIT-3");
+            var evaluation = SiteFixture.NewEvaluation("CRIT-3");
             var criterion = NewCriterion(evaluation, "E1", 1);
             var fields = CriterionFields(evaluation, "E1b", "3");
             fields.Add("id", criterion.Id.ToString());
@@ -209,7 +202,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Response_Create_offers_the_next_tuple_and_saves_the_response_to_the_criterion()
         {
-            var criterion = NewCriterion(NewEvaluation("RESP-1"), "R", 1);
+            var criterion = NewCriterion(SiteFixture.NewEvaluation("RESP-1"), "R", 1);
             DependencyRegistrar.Resolve<IResponseService>().Save(new Response { CriterionId = criterion.Id, Code = "Yes", Tuple = 1, ModifiedDate = DateTime.Now });
 
             var blank = Assert.IsType<ViewResult>(Run<ResponseController>("Create", "GET", new NameValueCollection { { "id", criterion.Id.ToString() } }, "Local_User"));
@@ -231,7 +224,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Response_Create_with_points_that_are_no_number_shows_the_form_with_its_message()
         {
-            var criterion = NewCriterion(NewEvaluation("RESP-2"), "R", 1);
+            var criterion = NewCriterion(SiteFixture.NewEvaluation("RESP-2"), "R", 1);
             var controller = Controller<ResponseController>("Author");
 
             var result = Assert.IsType<ViewResult>(SiteFixture.Invoke(controller, "Create", SiteFixture.User("ann", "Author"), "POST",
@@ -244,7 +237,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void Response_Edit_saves_the_response_and_goes_to_its_criterion()
         {
-            var criterion = NewCriterion(NewEvaluation("RESP-3"), "R", 1);
+            var criterion = NewCriterion(SiteFixture.NewEvaluation("RESP-3"), "R", 1);
             var response = new Response { CriterionId = criterion.Id, Code = "Yes", Tuple = 1, Points = 1, ModifiedDate = DateTime.Now };
             DependencyRegistrar.Resolve<IResponseService>().Save(response);
 

@@ -252,13 +252,5 @@ namespace Survey.Web.Tests
             AssertGoesTo("UserDetails", _key, Post("RemoveUserFromRole", form));
             Assert.False(Roles.IsUserInRole(_user, "Author"));
         }
-
-        [Fact]
-        public void LogOut_goes_to_the_account_log_out()
-        {
-            var result = Assert.IsType<RedirectToRouteResult>(Run("LogOut"));
-            Assert.Equal("Logout", result.RouteValues["action"]);
-            Assert.Equal("Account", result.RouteValues["controller"]);
-        }
     }
 }

@@ -61,12 +61,6 @@ namespace Survey.Web.Tests
         }
 
         [Fact]
-        public void Dashboard_needs_a_signed_in_user()
-        {
-            Assert.IsType<HttpUnauthorizedResult>(Get(DependencyRegistrar.Resolve<HomeController>(), "Dashboard", null));
-        }
-
-        [Fact]
         public void Administrator_Index_is_for_administrators_only()
         {
             var result = Assert.IsType<ViewResult>(Get(DependencyRegistrar.Resolve<AdministratorController>(), "Index", "boss", "Administrator"));

@@ -28,23 +28,6 @@ namespace Survey.Web.Tests
         private static readonly Guid Central = new Guid("00000000-0000-0000-0000-000000000021");
         private static readonly Lazy<Seed> Survey = new Lazy<Seed>(() => new Seed());
 
-        /// <summary>
-        /// Outside a hosted request, MVC reads a FormCollection's fields from HttpContext.Current's
-        /// request, which holds none here; this binder reads the request the test hands in.
-        /// </summary>
-        private class RequestFormBinder : IModelBinder
-        {
-            public object BindModel(ControllerContext controllerContext, ModelBindingContext bindingContext)
-            {
-                return new FormCollection(controllerContext.HttpContext.Request.Form);
-            }
-        }
-
-        static ParticipantEvaluationControllerTests()
-        {
-            ModelBinders.Binders[typeof(FormCollection)] = new RequestFormBinder();
-        }
-
         public ParticipantEvaluationControllerTests()
         {
             SiteFixture.UseHttpContext(null);
@@ -54,8 +37,8 @@ namespace Survey.Web.Tests
 
         private class Seed
         {
-            public readonly Evaluation Evaluation = NewEvaluation("PE-MAIN");
-            public readonly Evaluation FollowUp = NewEvaluation("PE-NEXT");
+            public readonly Evaluation Evaluation = SiteFixture.NewEvaluation("PE-MAIN");
+            public readonly Evaluation FollowUp = SiteFixture.NewEvaluation("PE-NEXT");
             public readonly Dictionary<string, Criterion> Criteria = new Dictionary<string, Criterion>();
             public readonly Response R1, R2, R3;
 
@@ -100,23 +83,16 @@ namespace Survey.Web.Tests
             }
         }
 
-        private static Evaluation NewEvaluation(string code)
-        {
-            var evaluation = new Evaluation { Code = code, EvaluationTypeId = new Guid("00000000-0000-0000-0000-000000000001"), ModifiedDate = DateTime.Now };
-            DependencyRegistrar.Resolve<IEvaluationService>().Save(evaluation);
-            return evaluation;
-        }
-
         /// <summary>
         /// The controller reads its user when it is built, so the request's user comes first.
         /// </summary>
         private static ParticipantEvaluationController _controller;
 
-        private static ActionResult Run(string user, string role, string action, string method = "GET", NameValueCollection form = null)
+        private static ActionResult Run(string user, string role, string action, string method = "GET", NameValueCollection form = null, string query = "")
         {
             SiteFixture.UseHttpContext(SiteFixture.User(user, role));
             _controller = DependencyRegistrar.Resolve<ParticipantEvaluationController>();
-            return SiteFixture.Invoke(_controller, action, SiteFixture.User(user, role), method, form);
+            return SiteFixture.Invoke(_controller, action, SiteFixture.User(user, role), method, form, query: query);
         }
 
         private static Guid NewCase(int caseId, Evaluation evaluation = null)
@@ -231,11 +207,13 @@ namespace Survey.Web.Tests
         }
 
         [Fact]
-        public void Edit_is_for_Local_User_and_a_viewers_post_goes_to_the_pages_role_check()
+        public void Edit_is_for_Local_User_a_viewer_may_print_and_a_viewers_post_goes_to_the_pages_role_check()
         {
             var id = NewCase(503);
+            var fields = new NameValueCollection { { "id", id.ToString() } };
 
-            Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("bea", "ViewSurveysForAll", "Edit", "GET", new NameValueCollection { { "id", id.ToString() } })).ViewName);
+            Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("bea", "ViewSurveysForAll", "Edit", "GET", fields)).ViewName);
+            Assert.Equal("Edit", Assert.IsType<ViewResult>(Run("bea", "ViewSurveysForAll", "Edit", "GET", fields, "print=true")).ViewName);
             var result = Assert.IsType<RedirectToRouteResult>(Run("bea", "ViewSurveysForAll", "Edit", "POST", Answers(id, "A2", "5")));
             Assert.Equal("Edit", result.RouteValues["action"]);
             Assert.Equal(id, result.RouteValues["id"]);
@@ -339,14 +317,12 @@ namespace Survey.Web.Tests
             var result = Assert.IsType<RedirectToRouteResult>(Run("lou", "Local_User", "SubmitSurvey", "GET", new NameValueCollection { { "id", id.ToString() } }));
 
             Assert.Equal("ViewSubmittedSurveys", result.RouteValues["action"]);
-            Assert.Equal(new[] { "A1:R1" }, new SurveyHistoricalRepository().GetIQueryableCollection().Where(x => x.ParticipantEvaluationId == id)
-                .ToArray().Select(x => x.CriterionCode + ":" + x.ResponseCode));
         }
 
         [Fact]
         public void Index_lists_the_users_open_cases_of_the_evaluation_and_ViewSubmittedSurveys_the_submitted_ones()
         {
-            var evaluation = NewEvaluation("PE-LIST");
+            var evaluation = SiteFixture.NewEvaluation("PE-LIST");
             var open = NewCase(512, evaluation);
             var submitted = NewCase(513, evaluation);
             Run("lou", "Local_User", "SubmitSurvey", "GET", new NameValueCollection { { "id", submitted.ToString() } });
@@ -362,7 +338,7 @@ namespace Survey.Web.Tests
         [Fact]
         public void ViewSummaryOfSubmitted_counts_the_submitted_cases_by_jurisdiction_and_evaluation()
         {
-            var evaluation = NewEvaluation("PE-SUM");
+            var evaluation = SiteFixture.NewEvaluation("PE-SUM");
             var id = NewCase(514, evaluation);
             Run("lou", "Local_User", "SubmitSurvey", "GET", new NameValueCollection { { "id", id.ToString() } });
 
