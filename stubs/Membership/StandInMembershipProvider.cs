@@ -198,7 +198,12 @@ namespace MembershipStandIn
                 }
                 _db.Execute("UPDATE aspnet_Membership SET FailedPasswordAnswerAttemptCount = 0 WHERE UserId = @p0", user.UserId);
             }
-            string newPassword = Membership.GeneratePassword(Math.Max(MinRequiredPasswordLength, 10), MinRequiredNonAlphanumericCharacters);
+            // The new password is typed into a log-on form, so it holds none of the characters that
+            // ASP.NET's request validation refuses there.
+            string newPassword;
+            do
+                newPassword = Membership.GeneratePassword(Math.Max(MinRequiredPasswordLength, 10), MinRequiredNonAlphanumericCharacters);
+            while (newPassword.IndexOfAny(new[] { '<', '&' }) >= 0);
             SetPassword(user, newPassword);
             return newPassword;
         }
