@@ -4,7 +4,9 @@
     <li><%= Html.ActionLink("About", "About", "Home") %></li>
 <% if (Request.IsAuthenticated) { %>
     <li><%= Html.ActionLink("Dashboard", "Dashboard", "Home") %></li>
+    <% if (Page.User.IsInRole("Local_User") || Page.User.IsInRole("ViewSurveysForJurisdiction") || Page.User.IsInRole("ViewSurveysForAll")) { %>
     <li><%= Html.ActionLink("Surveys", "Index", "ParticipantEvaluation") %></li>
+    <% } %>
     <% if (Page.User.IsInRole("Author")) { %>
     <li><%= Html.ActionLink("Evaluations", "Index", "Evaluation") %></li>
     <% } %>
