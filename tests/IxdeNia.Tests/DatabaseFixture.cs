@@ -1,7 +1,4 @@
-using System;
-using System.Configuration;
-using System.Data.Common;
-using System.IO;
+using Tests;
 using Xunit;
 
 namespace IxdeNia.Tests
@@ -14,14 +11,7 @@ namespace IxdeNia.Tests
     {
         public DatabaseFixture()
         {
-            var builder = new DbConnectionStringBuilder { ConnectionString = Settings.ConnectionString };
-            File.Delete((string)builder["Data Source"]);
-            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ISS_Core.sql")));
-        }
-
-        private static ConnectionStringSettings Settings
-        {
-            get { return ConfigurationManager.ConnectionStrings["ISS_CoreConnectionString"]; }
+            TestSite.CreateDatabase("ISS_CoreConnectionString", "ISS_Core.sql");
         }
 
         /// <summary>
@@ -29,10 +19,8 @@ namespace IxdeNia.Tests
         /// </summary>
         public void Execute(string sql)
         {
-            using (var connection = DbProviderFactories.GetFactory(Settings.ProviderName).CreateConnection())
+            using (var connection = TestSite.Open("ISS_CoreConnectionString"))
             {
-                connection.ConnectionString = Settings.ConnectionString;
-                connection.Open();
                 var command = connection.CreateCommand();
                 command.CommandText = sql;
                 command.ExecuteNonQuery();

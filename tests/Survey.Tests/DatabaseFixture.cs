@@ -1,10 +1,5 @@
-using System;
-using System.Collections;
-using System.Configuration;
 using System.Data.Common;
-using System.IO;
-using System.Reflection;
-using System.Web;
+using Tests;
 using Xunit;
 
 namespace Survey.Tests
@@ -17,19 +12,7 @@ namespace Survey.Tests
     {
         public DatabaseFixture()
         {
-            var builder = new DbConnectionStringBuilder { ConnectionString = Settings.ConnectionString };
-            File.Delete((string)builder["Data Source"]);
-            using (var connection = Open())
-            {
-                var command = connection.CreateCommand();
-                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Survey.sql"));
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static ConnectionStringSettings Settings
-        {
-            get { return ConfigurationManager.ConnectionStrings["SurveyConnectionString"]; }
+            TestSite.CreateDatabase("SurveyConnectionString", "Survey.sql");
         }
 
         /// <summary>
@@ -37,10 +20,7 @@ namespace Survey.Tests
         /// </summary>
         public DbConnection Open()
         {
-            var connection = DbProviderFactories.GetFactory(Settings.ProviderName).CreateConnection();
-            connection.ConnectionString = Settings.ConnectionString;
-            connection.Open();
-            return connection;
+            return TestSite.Open("SurveyConnectionString");
         }
 
         /// <summary>
@@ -57,22 +37,11 @@ namespace Survey.Tests
         }
 
         /// <summary>
-        /// Gives the current thread a request, as code that reads HttpContext.Current needs, with an
-        /// empty ASP.NET cache, so no list cached by an earlier test is served. Mono's
-        /// System.Web (the Cache too) reads config as a hosted site's, so the test directory is made
-        /// the site's root; HttpRuntime's start takes over ConfigurationManager as well, so the
-        /// test's own config system (app.config) is put back after it.
+        /// Gives the current thread a request, with an empty ASP.NET cache.
         /// </summary>
         public static void UseHttpContext()
         {
-            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            var field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            var configSystem = field.GetValue(null);
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-            foreach (DictionaryEntry entry in HttpRuntime.Cache)
-                HttpRuntime.Cache.Remove((string)entry.Key);
-            field.SetValue(null, configSystem);
+            TestSite.UseHttpContext(null, null);
         }
     }
 
