@@ -24,10 +24,18 @@ namespace Tests
             var settings = ConfigurationManager.ConnectionStrings[connectionStringName];
             var builder = new DbConnectionStringBuilder { ConnectionString = settings.ConnectionString };
             File.Delete((string)builder["Data Source"]);
+            Execute(connectionStringName, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, schema)));
+        }
+
+        /// <summary>
+        /// Runs SQL on the test database through the configured provider.
+        /// </summary>
+        public static void Execute(string connectionStringName, string sql)
+        {
             using (var connection = Open(connectionStringName))
             {
                 var command = connection.CreateCommand();
-                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, schema));
+                command.CommandText = sql;
                 command.ExecuteNonQuery();
             }
         }

@@ -28,12 +28,7 @@ namespace Dormerix.Tests
         /// </summary>
         public void Clear(string table)
         {
-            using (var connection = Open())
-            {
-                var command = connection.CreateCommand();
-                command.CommandText = "DELETE FROM " + table;
-                command.ExecuteNonQuery();
-            }
+            TestSite.Execute("DormerixConnectionString", "DELETE FROM " + table);
         }
 
         /// <summary>

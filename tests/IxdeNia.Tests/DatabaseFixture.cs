@@ -19,12 +19,7 @@ namespace IxdeNia.Tests
         /// </summary>
         public void Execute(string sql)
         {
-            using (var connection = TestSite.Open("ISS_CoreConnectionString"))
-            {
-                var command = connection.CreateCommand();
-                command.CommandText = sql;
-                command.ExecuteNonQuery();
-            }
+            TestSite.Execute("ISS_CoreConnectionString", sql);
         }
     }
 

@@ -1,4 +1,3 @@
-using System.Data.Common;
 using Tests;
 using Xunit;
 
@@ -16,24 +15,11 @@ namespace Survey.Tests
         }
 
         /// <summary>
-        /// Opens a connection to the test database through the configured provider.
-        /// </summary>
-        public DbConnection Open()
-        {
-            return TestSite.Open("SurveyConnectionString");
-        }
-
-        /// <summary>
         /// Empties a table, so that each test starts from known rows.
         /// </summary>
         public void Clear(string table)
         {
-            using (var connection = Open())
-            {
-                var command = connection.CreateCommand();
-                command.CommandText = "DELETE FROM " + table;
-                command.ExecuteNonQuery();
-            }
+            TestSite.Execute("SurveyConnectionString", "DELETE FROM " + table);
         }
 
         /// <summary>
