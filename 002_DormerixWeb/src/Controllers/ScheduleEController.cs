@@ -57,7 +57,7 @@ namespace Dormerix.Web.Controllers
         public virtual ActionResult _Paging()
         {
             var profile = ProfileCommon.Create(HttpContext.Profile.UserName, true) as ProfileCommon;
-            ViewData["Title"] = "Schedule E";
+            ViewData["Title"] = "Membership Administration for Application";
             var ScheduleEForms = _mapper.Map(_service.GetAll()
                     .OrderBy(x => x.MonthlyIncome)
                     .OrderBy(x => x.NumberOfChildren)
