@@ -27,7 +27,7 @@ namespace Dormerix.Core {
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("configure@0")]
-        public override void configure() {
+        public void configure() {
             // Must stay empty so the parameterless configure is chosen and not some overload.
             global::System.Type[] paramTypes = new global::System.Type[] {
                     };

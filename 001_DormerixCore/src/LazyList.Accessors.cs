@@ -179,12 +179,31 @@ namespace Dormerix.Core
             m_privateObject.Invoke("RemoveAt", a, b);
         }
         
-        /// <summary>Sets the shadowed Item indexer.</summary>
+        /// <summary>Gets or sets the shadowed Item indexer.</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Item")]
         public T this[int index]
         {
-            // Only the setter is shadowed, so reading list[i] through the accessor is not
-            // available.
+            [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Item@1")]
+            get
+            {
+                System.Type[] a = new System.Type[1];
+                object[] b = new object[1];
+                a[0] = typeof(int);
+                b[0] = ((object)(index));
+                object c = m_privateObject.Invoke("get_Item", a, b);
+                System.Type d = typeof(T);
+
+                // An element of an accessor type is handed back wrapped in its shadow, as the
+                // fields are.
+                if ((d.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))) {
+
+                    object[] e = new object[1];
+                    e[0] = c;
+                    c = d.GetMethod("AttachShadow").Invoke(null, e);
+                }
+
+                return ((T)(c));
+            }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Item@2")]
             set
             {
