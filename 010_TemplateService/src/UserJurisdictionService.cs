@@ -26,6 +26,7 @@ namespace Template.Service
             try
             {
                 _repository.Save(entity);
+                HttpContext.Current.Cache.Remove("UserJurisdiction");
             }
             catch (Exception e)
             {
@@ -39,6 +40,7 @@ namespace Template.Service
             try
             {
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("UserJurisdiction");
             }
             catch (Exception e)
             {

@@ -26,7 +26,7 @@ namespace Survey.Tests
 
         public SurveyServiceTests(DatabaseFixture database)
         {
-            foreach (var table in new[] { "Evaluation", "Criterion", "Response", "ParticipantEvaluation" })
+            foreach (var table in new[] { "Evaluation", "Criterion", "Response", "ParticipantEvaluation", "UserJurisdiction" })
                 database.Clear(table);
             DatabaseFixture.UseHttpContext();
             _criteria = new CriterionService(new CriterionRepository(), _responses);
@@ -138,6 +138,21 @@ namespace Survey.Tests
 
             Assert.Equal(new[] { 2, 1 }, _cases.GetParticipantEvaluations(evaluator, new Evaluation { Id = Guid.Empty }).Select(x => x.CaseId));
             Assert.Equal(2, _cases.GetAll(new Jurisdiction { Id = Guid.Empty }, new Evaluation { Id = Guid.Empty }).Length);
+        }
+
+        [Fact]
+        public void User_jurisdiction_links_saved_or_deleted_are_seen_through_the_cached_list()
+        {
+            var links = new UserJurisdictionService(new UserJurisdictionRepository());
+            Assert.Empty(links.GetAll());
+
+            var link = new UserJurisdiction { UserId = Guid.NewGuid(), JurisdictionId = CentralId };
+            links.Save(link);
+            Assert.Equal(link.Id, Assert.Single(links.GetAll()).Id);
+
+            links.Delete(link);
+            Assert.Empty(links.GetAll());
+            Assert.Null(links.GetUser(link.Id));
         }
     }
 }

@@ -38,9 +38,11 @@ namespace Meltador.Service {
 		public void Save(Jurisdiction model) {
 			try {
 				// The cache entry is removed before the write, so the next read reloads the full
-				// list from the repository.
+				// list from the repository, and again after it, so a read during the write does not
+				// keep the old list.
 				HttpContext.Current.Cache.Remove("Jurisdiction");
 				_repository.Save(model);
+				HttpContext.Current.Cache.Remove("Jurisdiction");
 			}
 			catch (Exception) {
 				throw;
@@ -53,6 +55,7 @@ namespace Meltador.Service {
 				// reload from the repository.
 				HttpContext.Current.Cache.Remove("Jurisdiction");
 				_repository.Delete(model);
+				HttpContext.Current.Cache.Remove("Jurisdiction");
 			}
 			catch (Exception) {
 				throw;

@@ -33,12 +33,13 @@ namespace Meltador.Service {
 		#region IUserJurisdictionService Members
 
 		/// <summary>
-		/// The cached "UserJurisdiction" list is not removed here, so cached reads can still miss
-		/// this change.
+		/// The cached "UserJurisdiction" list is removed after the write, so cached reads see this
+		/// change.
 		/// </summary>
 		public void Save(UserJurisdiction entity) {
 			try {
 				_repository.Save(entity);
+				HttpContext.Current.Cache.Remove("UserJurisdiction");
 			}
 			catch (Exception) {
 
@@ -50,6 +51,7 @@ namespace Meltador.Service {
 			try {
 
 				_repository.Delete(model);
+				HttpContext.Current.Cache.Remove("UserJurisdiction");
 			}
 			catch (Exception) {
 
@@ -59,8 +61,8 @@ namespace Meltador.Service {
 
 		public IQueryable<UserJurisdiction> GetIQueryableCollection() {
 
-			// Needs a live HttpContext, and the list is shared by all requests until the cache
-			// drops it.
+			// Needs a live HttpContext, and the list is shared by all requests until a save or
+			// delete drops it.
 			var list = HttpContext.Current.Cache.Get("UserJurisdiction") as System.Collections.Generic.List<Core.Domain.Model.UserJurisdiction>;
 			if (list == null) {
 				list = _repository.GetIQueryableCollection().ToList();

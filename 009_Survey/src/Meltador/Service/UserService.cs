@@ -36,11 +36,12 @@ namespace Meltador.Service {
 		#region IUserService Members
 
 		/// <summary>
-		/// The cached "User" list is not removed here, so cached reads can still miss this change.
+		/// The cached "User" list is removed after the write, so cached reads see this change.
 		/// </summary>
 		public void Save(User entity) {
 			try {
 				_repository.Save(entity);
+				HttpContext.Current.Cache.Remove("User");
 			}
 			catch (Exception) {
 
@@ -52,6 +53,7 @@ namespace Meltador.Service {
 			try {
 
 				_repository.Delete(entity);
+				HttpContext.Current.Cache.Remove("User");
 			}
 			catch (Exception) {
 

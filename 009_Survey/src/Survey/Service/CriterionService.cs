@@ -59,11 +59,12 @@ namespace Survey.Service
         {
             try
             {
-                // Only "Criteria" is cleared; the response cache stays valid because responses are
-                // unchanged.
+                // Only "Criteria" is cleared, before and after the write; the response cache stays
+                // valid because responses are unchanged.
                 HttpContext.Current.Cache.Remove("Criteria");
                 // Operate on the repository
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("Criteria");
             }
             catch
             {
@@ -83,6 +84,7 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("Criteria");
                 // Operate on the repository
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("Criteria");
             }
             catch
             {

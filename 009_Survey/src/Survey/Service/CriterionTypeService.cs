@@ -47,9 +47,11 @@ namespace Survey.Service
             try
             {
                 // The cache is cleared before the repository call, so if the save fails the next
-                // read still reloads from the store.
+                // read still reloads from the store, and again after it, so a read during the
+                // save does not keep the old list.
                 HttpContext.Current.Cache.Remove("CriterionType");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("CriterionType");
             }
             catch
             {
@@ -67,6 +69,7 @@ namespace Survey.Service
                 // Cleared before the delete for the same reason as in Save.
                 HttpContext.Current.Cache.Remove("CriterionType");
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("CriterionType");
             }
             catch
             {

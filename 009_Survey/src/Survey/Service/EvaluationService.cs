@@ -47,9 +47,11 @@ namespace Survey.Service
             {
                 // The cached list is dropped before the write, so the next read reloads from the
                 // repository. If the save throws, the cache stays empty and the next read reloads
-                // as well.
+                // as well. It is dropped again after the write, so a read during it does not keep
+                // the old list.
                 HttpContext.Current.Cache.Remove("Evaluation");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("Evaluation");
             }
             catch (Exception)
             {
@@ -67,6 +69,7 @@ namespace Survey.Service
             {
                 HttpContext.Current.Cache.Remove("Evaluation");
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("Evaluation");
             }
             catch (Exception)
             {

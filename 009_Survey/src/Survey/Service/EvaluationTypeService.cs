@@ -54,11 +54,13 @@ namespace Survey.Service
             try
             {
                 // The cache entry is dropped before the write, so the next read reloads from the
-                // repository even when the save fails.
+                // repository even when the save fails, and again after it, so a read during the
+                // write does not keep the old list.
                 HttpContext.Current.Cache.Remove("EvaluationType");
 
                 // Operate on the repository
                _repository.Save(model);
+               HttpContext.Current.Cache.Remove("EvaluationType");
             }
             catch
             {
@@ -80,6 +82,7 @@ namespace Survey.Service
 
                 // Operate on the repository
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("EvaluationType");
             }
             catch
             {

@@ -43,9 +43,11 @@ namespace Survey.Service
             try
             {
                 // The cache entry is removed before saving, so the next read rebuilds the list
-                // from the repository even if the save fails.
+                // from the repository even if the save fails, and again after it, so a read during
+                // the save does not keep the old list.
                 HttpContext.Current.Cache.Remove("Jurisdiction");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("Jurisdiction");
             }
             catch (Exception)
             {
@@ -65,6 +67,7 @@ namespace Survey.Service
                 // deleted item.
                 HttpContext.Current.Cache.Remove("Jurisdiction");
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("Jurisdiction");
             }
             catch (Exception)
             {

@@ -120,8 +120,9 @@ namespace Survey.Service
                 .Where(x => x.Id == id)
                 .FirstOrDefault();
             // Replaces the evaluation from the cached list with a fresh one from the evaluation
-            // service. If no entry matches, temp is null and this line throws.
-            temp.Evaluation = _evaluationService.GetById(temp.Evaluation.Id);
+            // service. If no entry matches, temp is null and is returned as it is.
+            if (temp != null)
+                temp.Evaluation = _evaluationService.GetById(temp.Evaluation.Id);
             return temp;
         }
 

@@ -46,9 +46,10 @@ namespace Survey.Service
             try
             {
                 // Clearing before the write means a failed save still forces a reload on the next
-                // read.
+                // read; clearing after it means a read during the write does not keep the old list.
                 HttpContext.Current.Cache.Remove("ParticipantResponse");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("ParticipantResponse");
             }
             catch (Exception)
             {
@@ -61,9 +62,10 @@ namespace Survey.Service
             try
             {
                 // The whole array goes to the repository in one call, and the cache is cleared
-                // once for the batch.
+                // around the batch, not for each row.
                 HttpContext.Current.Cache.Remove("ParticipantResponse");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("ParticipantResponse");
             }
             catch (Exception)
             {
@@ -81,6 +83,7 @@ namespace Survey.Service
             {
                 HttpContext.Current.Cache.Remove("ParticipantResponse");
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("ParticipantResponse");
             }
             catch (Exception)
             {

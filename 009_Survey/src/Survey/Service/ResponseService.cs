@@ -52,7 +52,8 @@ namespace Survey.Service
             try
             {
                 // "Criteria" holds criteria with their Responses attached, so it must go when a
-                // response changes or it keeps stale answers.
+                // response changes or it keeps stale answers. The keys are removed before the
+                // write and again after it, so a read during the write does not keep old lists.
                 HttpContext.Current.Cache.Remove("Response");
                 HttpContext.Current.Cache.Remove("Criteria");
                 // "Evaluation" is cleared as well, because evaluation data built from these lists
@@ -60,6 +61,9 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("Evaluation");
                 // Operate on the repository
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("Response");
+                HttpContext.Current.Cache.Remove("Criteria");
+                HttpContext.Current.Cache.Remove("Evaluation");
             }
             catch
             {
@@ -82,6 +86,9 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("Evaluation");
                 // Operate on the repository
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("Response");
+                HttpContext.Current.Cache.Remove("Criteria");
+                HttpContext.Current.Cache.Remove("Evaluation");
             }
             catch
             {

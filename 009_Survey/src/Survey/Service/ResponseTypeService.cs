@@ -43,6 +43,7 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("ResponseType");
                 // Saves the entity
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("ResponseType");
 
             }
             catch (Exception)
@@ -62,6 +63,7 @@ namespace Survey.Service
 
                 // Deletes the entity
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("ResponseType");
 
             }
             catch (Exception)

@@ -48,6 +48,7 @@ namespace Survey.Service
             try
             {
                 _repository.Save(entity);
+                HttpContext.Current.Cache.Remove("UserJurisdiction");
             }
             catch
             {
@@ -63,6 +64,7 @@ namespace Survey.Service
             try
             {
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("UserJurisdiction");
             }
             catch
             {
@@ -79,9 +81,8 @@ namespace Survey.Service
         {
             List<UserJurisdiction> col = null;
 
-            // The whole list is cached under one fixed key with no expiry set here, and Save and
-            // Delete in this class never remove it, so changes stay hidden until the cache drops
-            // the entry.
+            // The whole list is cached under one fixed key with no expiry set here; Save and Delete
+            // remove it after their write, so the next read reloads it.
             col = HttpContext.Current.Cache.Get("UserJurisdiction") as List<UserJurisdiction>;
 
             if (col == null)

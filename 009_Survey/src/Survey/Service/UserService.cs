@@ -62,6 +62,7 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("User");
                 // Saves the entity
                 _repository.Save(entity);
+                HttpContext.Current.Cache.Remove("User");
 
             }
             catch (Exception)
@@ -78,6 +79,7 @@ namespace Survey.Service
                 HttpContext.Current.Cache.Remove("User");
                 // Deletes the entity
                 _repository.Delete(entity);
+                HttpContext.Current.Cache.Remove("User");
 
             }
             catch (Exception)
