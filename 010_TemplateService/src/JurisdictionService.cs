@@ -27,9 +27,11 @@ namespace Template.Service
             {                
                 // The cached list is removed before the write, so the next read reloads from the
                 // repository. If the save throws, the cache is still cleared, which only costs a
-                // reload.
+                // reload. It is removed again after the write, so a read during it does not keep
+                // the old list.
                 HttpContext.Current.Cache.Remove("Jurisdiction");
                 _repository.Save(model);
+                HttpContext.Current.Cache.Remove("Jurisdiction");
             }
             catch (Exception e)
             {
@@ -45,6 +47,7 @@ namespace Template.Service
                 // from the cache.
                 HttpContext.Current.Cache.Remove("Jurisdiction");
                 _repository.Delete(model);
+                HttpContext.Current.Cache.Remove("Jurisdiction");
             }
             catch (Exception e)
             {
