@@ -219,13 +219,13 @@ namespace Survey.Web
                 try
                 {
                     if (GetPropertyValue("UserId") != null && !string.IsNullOrEmpty(GetPropertyValue("UserId").ToString())
-                        && (!GetPropertyValue("UserId").ToString().Equals(Guid.Empty) || GetPropertyValue("UserId").ToString() != "00000000-0000-0000-0000-000000000000"))
+                        && (!GetPropertyValue("UserId").ToString().Equals(Guid.Empty.ToString()) || GetPropertyValue("UserId").ToString() != "00000000-0000-0000-0000-000000000000"))
                     {
                         return (Guid)GetPropertyValue("UserId");
 
                     }
                     Controllers.AccountController account = new Controllers.AccountController();
-                    Guid guid = account.GetUserId(Identity);
+                    Guid guid = account.GetUserId(Identity ?? UserName);
                     SetPropertyValue("UserId", guid);
                     return guid;
 

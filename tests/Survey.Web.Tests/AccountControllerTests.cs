@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Web;
@@ -48,6 +49,7 @@ namespace Survey.Web.Tests
             Assert.Equal("Site.css", profile.StyleSheet);
             Assert.Equal("555-0100", profile.OfficePhoneNumber);
             Assert.Equal(7, profile.OfficeId);
+            Assert.Equal((Guid)Membership.GetUser("carol").ProviderUserKey, profile.UserId);
             Assert.NotNull(HttpContext.Current.Response.Cookies[FormsAuthentication.FormsCookieName]);
         }
 

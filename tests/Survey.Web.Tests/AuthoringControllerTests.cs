@@ -99,7 +99,7 @@ namespace Survey.Web.Tests
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run<EvaluationController>("Author", "GET", null)).ViewName);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run<CriterionController>("Create", "POST", CriterionFields(evaluation, "NA2", "2"))).ViewName);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run<ResponseController>("Create", "GET",
-                new NameValueCollection { { "id", criterion.Id.ToString() } }, "Author")).ViewName);
+                new NameValueCollection { { "id", criterion.Id.ToString() } }, "Local_User")).ViewName);
         }
 
         [Fact]
@@ -205,7 +205,7 @@ namespace Survey.Web.Tests
             var criterion = NewCriterion(SiteFixture.NewEvaluation("RESP-1"), "R", 1);
             DependencyRegistrar.Resolve<IResponseService>().Save(new Response { CriterionId = criterion.Id, Code = "Yes", Tuple = 1, ModifiedDate = DateTime.Now });
 
-            var blank = Assert.IsType<ViewResult>(Run<ResponseController>("Create", "GET", new NameValueCollection { { "id", criterion.Id.ToString() } }, "Local_User"));
+            var blank = Assert.IsType<ViewResult>(Run<ResponseController>("Create", "GET", new NameValueCollection { { "id", criterion.Id.ToString() } }, "Author"));
             Assert.Equal("Edit", blank.ViewName);
             Assert.Equal(2, ((ResponseForm)blank.Model).Tuple);
             Assert.Equal(2, ((ResponseForm)blank.Model).Points);

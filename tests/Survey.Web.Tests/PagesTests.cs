@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Web.Mvc;
 using Survey.Core.Domain.Model;
 using Survey.DependencyResolution;
@@ -83,6 +84,16 @@ namespace Survey.Web.Tests
         {
             var result = Assert.IsType<RedirectResult>(Get(DependencyRegistrar.Resolve<FilesController>(), "GetPDF", null));
             Assert.StartsWith("/Account/Logon?ReturnUrl=", result.Url);
+        }
+
+        [Fact]
+        public void Files_GetPDF_serves_a_file_of_Content_Files_and_no_other()
+        {
+            var files = DependencyRegistrar.Resolve<FilesController>();
+            Assert.IsType<FilePathResult>(SiteFixture.Invoke(files, "GetPDF", SiteFixture.User("boss"), "GET",
+                new NameValueCollection { { "fileName", "Content/Files/Sample_Investigation.pdf" } }));
+            Assert.IsType<HttpNotFoundResult>(SiteFixture.Invoke(files, "GetPDF", SiteFixture.User("boss"), "GET",
+                new NameValueCollection { { "fileName", "Web.config" } }));
         }
 
         [Fact]

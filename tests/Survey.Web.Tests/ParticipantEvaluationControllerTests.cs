@@ -179,6 +179,17 @@ namespace Survey.Web.Tests
         }
 
         [Fact]
+        public void Create_POST_in_another_jurisdiction_is_not_authorized()
+        {
+            var north = new Jurisdiction { Code = "North", Description = "North office" };
+            DependencyRegistrar.Resolve<IJurisdictionService>().Save(north);
+            var fields = CaseFields(518, Survey.Value.Evaluation);
+            fields["JurisdictionId"] = north.Id.ToString();
+
+            Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("lou", "Local_User", "Create", "POST", fields)).ViewName);
+        }
+
+        [Fact]
         public void Create_POST_without_a_case_id_or_a_valid_opening_date_shows_the_form_again()
         {
             var fields = CaseFields(0, Survey.Value.Evaluation);
@@ -243,6 +254,30 @@ namespace Survey.Web.Tests
 
             Assert.Equal(7, Stored(id, "A3").Points);
             Assert.Equal("true,false,true", Stored(id, "A3").TextualResponse);
+        }
+
+        [Fact]
+        public void A_list_answer_takes_only_its_own_boxes_when_another_code_begins_with_its_code()
+        {
+            var evaluation = SiteFixture.NewEvaluation("PE-PREFIX");
+            var id = NewCase(519, evaluation);
+            foreach (var code in new[] { "Q1", "Q10" })
+            {
+                var type = code == "Q1" ? "FromList" : "PlainText";
+                var criterion = new Criterion { EvaluationId = evaluation.Id, Code = code, Ordinal = code.Length, ModifiedDate = DateTime.Now,
+                    CriterionTypeId = new Guid("00000000-0000-0000-0000-000000000011"),
+                    ResponseTypeId = DependencyRegistrar.Resolve<IResponseTypeService>().GetAll().First(x => x.Code == type).Id };
+                DependencyRegistrar.Resolve<ICriterionService>().Save(criterion);
+                criterion.ResponseType = new ResponseType { Code = type };
+                Survey.Value.Criteria[code] = criterion;
+            }
+            var form = Answers(id, "Q1", "", "Q10", "note");
+            form["EvaluationId"] = evaluation.Id.ToString();
+            form.Add("Q1_0", "X");
+
+            Run("lou", "Local_User", "Edit", "POST", form);
+
+            Assert.Equal("X,", Stored(id, "Q1").TextualResponse);
         }
 
         [Fact]
@@ -364,6 +399,32 @@ namespace Survey.Web.Tests
             Assert.Equal("Edit", Assert.IsType<ViewResult>(Run("lou", "Local_User", "Display", "GET", fields)).ViewName);
             Assert.Equal("Edit", Assert.IsType<ViewResult>(Run("bea", "ViewSurveysForAll", "Display", "GET", fields)).ViewName);
             Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("lea", "Local_User", "Display", "GET", fields)).ViewName);
+        }
+
+        [Fact]
+        public void Another_local_user_can_neither_edit_answer_nor_submit_a_case()
+        {
+            var id = NewCase(520);
+            Answer(id, "A1", Survey.Value.R1.Id.ToString());
+            var fields = new NameValueCollection { { "id", id.ToString() } };
+            SiteFixture.CreateUser("lea", profile => profile.JurisdictionId = Central);
+
+            Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("lea", "Local_User", "Edit", "GET", fields)).ViewName);
+            Assert.Equal("Edit", Assert.IsType<RedirectToRouteResult>(Run("lea", "Local_User", "Edit", "POST", Answers(id, "A1", Survey.Value.R2.Id.ToString()))).RouteValues["action"]);
+            Assert.Equal("NotAuthorized", Assert.IsType<ViewResult>(Run("lea", "Local_User", "SubmitSurvey", "GET", fields)).ViewName);
+            Assert.Equal(Survey.Value.R1.Id, Stored(id, "A1").ResponseId);
+            Assert.Null(StoredCase(id).FinalSubmissionDate);
+        }
+
+        [Fact]
+        public void EvaluationComplete_and_SubmitSuccess_send_an_anonymous_caller_to_log_on()
+        {
+            var fields = new NameValueCollection { { "id", NewCase(521).ToString() } };
+            SiteFixture.UseHttpContext(null);
+            var controller = DependencyRegistrar.Resolve<ParticipantEvaluationController>();
+
+            Assert.IsType<RedirectResult>(SiteFixture.Invoke(controller, "EvaluationComplete", null, "GET", fields));
+            Assert.IsType<RedirectResult>(SiteFixture.Invoke(controller, "SubmitSuccess", null, "GET", fields));
         }
 
         [Fact]

@@ -141,8 +141,9 @@ namespace Survey.Web.Controllers
 
                         return RedirectToAction(MVC.Criterion.Actions.Create, new { id = entity.EvaluationId });
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                         return View(MVC.Criterion.Views.Edit, model);
                     }
                 }
@@ -177,8 +178,9 @@ namespace Survey.Web.Controllers
 
                         return RedirectToAction(MVC.Criterion.Views.Index);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                         return View(model);
                     }
                 }

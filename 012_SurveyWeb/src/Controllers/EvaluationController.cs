@@ -127,10 +127,11 @@ namespace Survey.Web.Controllers
 
                     return View(MVC.Evaluation.Actions.Edit, model);
                 }
-                catch
+                catch (Exception ex)
                 {
                     // Any exception, from configuration, mapping or the save, lands here and
-                    // redisplays the posted form.
+                    // redisplays the posted form with its message.
+                    TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                     return View(MVC.Evaluation.Views.Edit, model);
                 }
             }
@@ -175,8 +176,9 @@ namespace Survey.Web.Controllers
                         // "Index" action.
                         return RedirectToAction(MVC.Evaluation.Views.Index);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                         return View(form);
                     }
                 }

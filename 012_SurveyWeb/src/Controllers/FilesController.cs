@@ -1,6 +1,7 @@
 #region
 
 using System;
+using System.IO;
 using System.Linq;
 using System.Web.Mvc;
 using Survey.Core.Domain;
@@ -78,6 +79,9 @@ namespace Survey.Web.Controllers
         [AcceptVerbs(HttpVerbs.Get), RequireAuthenticationFilter]
         public virtual ActionResult GetPDF(string fileName)
         {
+            // The name is a path from the site root, where the host runs; only files of Content/Files are served.
+            if (!Path.GetFullPath(fileName).StartsWith(Path.GetFullPath("Content/Files") + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                return HttpNotFound();
             return File(fileName, "application/pdf");
         }
 

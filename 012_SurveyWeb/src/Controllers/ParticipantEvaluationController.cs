@@ -352,7 +352,8 @@ namespace Survey.Web.Controllers
         {
             ViewData["Action"] = "Create";
             ViewData["BackLink"] = "Index";
-            if (User.IsInRole(MVC.Account.Actions.Local_User))
+            if (User.IsInRole(MVC.Account.Actions.Local_User)
+                && model.JurisdictionId.Equals(_user.Jurisdiction.Id) && !_user.Jurisdiction.IsReadOnly.Equals(true))
             {
                 try
                 {
@@ -415,6 +416,8 @@ namespace Survey.Web.Controllers
                 #region Inner Functions
                 //Call the old participant evaluation selected
                 var partEval = _partEvalSvc.GetById(id);
+                if (!partEval.EvaluatorId.Equals(_user.Id))
+                    return NotAuthorizedView;
                 partEval.ModifiedBy = _user.FullName;
                 partEval.FinalSubmissionDate = DateTime.Now;
                 _partEvalSvc.Save(partEval);
@@ -519,7 +522,8 @@ namespace Survey.Web.Controllers
 
             bool isPrint = false;
             bool.TryParse(Request.QueryString["print"], out isPrint);
-            if (User.IsInRole(MVC.Account.Actions.Local_User))
+            if (User.IsInRole(MVC.Account.Actions.Local_User)
+                && _partEvalSvc.GetById(id).EvaluatorId.Equals(_user.Id))
             {
                 return View(MVC.ParticipantEvaluation.Views.Edit, GetParticipantEvaluationForm(id));
             }
@@ -602,6 +606,8 @@ namespace Survey.Web.Controllers
                 {
                     id = createdPsrGuid;
                 }
+                if (!_partEvalSvc.GetById(id).EvaluatorId.Equals(_user.Id))
+                    return RedirectToAction(MVC.ParticipantEvaluation.Edit(id));
                 if (!prepareForm(id, form, model, out errors))
                 {
                     TempData["errors"] = errors;
@@ -683,7 +689,7 @@ namespace Survey.Web.Controllers
 
                     for (var j = 0; j < form.Keys.Count; j++)
                     {
-                        if (form.GetKey(j).StartsWith(model.Code[i]))
+                        if (form.GetKey(j).StartsWith(model.Code[i] + "_"))
                         {
                             model.Response[i] = model.Response[i] + form.GetValues(j)[0] + ",";
                         }
@@ -810,6 +816,7 @@ namespace Survey.Web.Controllers
         /// Shows the completed evaluation with a link back to editing it.
         /// </summary>
         /// <param name="id">Guid passed from edit view GET method</param>
+        [RequireAuthenticationFilter]
         public virtual ViewResult EvaluationComplete(Guid id)
         {
             string backToEditURL = Request.Url.ToString().Replace(MVC.ParticipantEvaluation.Actions.EvaluationComplete, MVC.ParticipantEvaluation.Actions.Edit);
@@ -820,7 +827,9 @@ namespace Survey.Web.Controllers
             var entity = _partEvalSvc.GetById(id);
             var model = _mapper.Map(entity);
 
-            return View(model);
+            if (User.IsInRole(MVC.Account.Actions.Local_User) && model.EvaluatorId.Equals(_user.Id))
+                return View(model);
+            return NotAuthorizedView;
         }
         #endregion
 
@@ -830,11 +839,14 @@ namespace Survey.Web.Controllers
         /// Thanks page for success.
         /// </summary>
         /// <returns></returns>
+        [RequireAuthenticationFilter]
         public virtual ViewResult SubmitSuccess(Guid id)
         {
             var entity = _partEvalSvc.GetById(id);
             var model = _mapper.Map(entity);
-            return View(model);
+            if (User.IsInRole(MVC.Account.Actions.Local_User) && model.EvaluatorId.Equals(_user.Id))
+                return View(model);
+            return NotAuthorizedView;
         }
 
 

@@ -61,7 +61,7 @@ namespace Survey.Web.Controllers
         [RequireAuthenticationFilter]
         public virtual ActionResult Create(Guid id)
         {
-            if (User.IsInRole(MVC.Account.Actions.Local_User))
+            if (User.IsInRole(MVC.Evaluation.Actions.Author))
             {
                 var service = ObjectFactory.GetInstance<IResponseService>();
                 var indicators = service.GetAll().Where(x => x.CriterionId == id).OrderBy(x => x.Tuple);
@@ -91,8 +91,9 @@ namespace Survey.Web.Controllers
                         return RedirectToAction(MVC.Response.Views.Edit, MVC.Criterion.Name, new { id = form.CriterionId });
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                         return View(MVC.Response.Views.Edit, form);
                     }
                 }
@@ -124,8 +125,9 @@ namespace Survey.Web.Controllers
                         _service.Save(response);
                         return RedirectToAction(MVC.Criterion.Views.Edit, MVC.Criterion.Name, new { id =model.CriterionId });
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TempData["errorMsg"] = "The following has occurred: " + ex.Message;
                         return View(model);
                     }
                 }
