@@ -25,10 +25,10 @@ namespace Dormerix.Service
         {
             try
             {
-                // The cached list is dropped before the write, so the next read reloads it from
-                // the repository.
-                HttpContext.Current.Cache.Remove("ScheduleE");
+                // The cached list is dropped after the write, so the next read reloads it from
+                // the repository, and a list that a read cached during the write is dropped too.
                 this._repository.Save(model);
+                HttpContext.Current.Cache.Remove("ScheduleE");
             }
             catch (Exception e)
             {
@@ -40,10 +40,10 @@ namespace Dormerix.Service
         {
             try
             {
-                // Same rule as Save: drop the cached list first so later reads do not return the
-                // deleted row.
-                HttpContext.Current.Cache.Remove("ScheduleE");
+                // Same rule as Save: drop the cached list after the delete so later reads do not
+                // return the deleted row.
                 this._repository.Delete(model);
+                HttpContext.Current.Cache.Remove("ScheduleE");
             }
             catch (Exception e)
             {

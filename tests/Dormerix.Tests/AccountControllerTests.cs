@@ -112,9 +112,15 @@ namespace Dormerix.Tests
                 command.ExecuteNonQuery();
             }
             Assert.Equal("ExpiredPassword", Account().Logon(_user, "Secret#1", false).RouteValues["action"]);
-            var result = (ViewResult)Account(_user, "GET").ExpiredPassword();
+            Assert.DoesNotContain(FormsAuthentication.FormsCookieName, HttpContext.Current.Response.Cookies.AllKeys);
+            // Not signed in, the user changes the password on the page that the log on is sent to.
+            var result = (ViewResult)Account(null, "GET").ExpiredPassword();
             Assert.Equal("ChangePassword", result.ViewName);
             Assert.Equal("Your password has expired.", Errors(result.ViewData).Single());
+            _form["UserName"] = _user;
+            var changed = (RedirectToRouteResult)Account(null).ChangePassword(new ChangePasswordForm { CurrentPassword = "Secret#1", NewPassword = "Better#2" });
+            Assert.Equal("ChangePasswordSuccess", changed.RouteValues["action"]);
+            Assert.True(Membership.ValidateUser(_user, "Better#2"));
         }
 
         [Fact]
@@ -138,9 +144,9 @@ namespace Dormerix.Tests
             _form["email"] = _user + "@localhost";
             var result = Account().ResetPassword(new FormCollection(_form));
             Assert.Equal("ChangePasswordSuccess", result.ViewName);
-            var password = (string)result.ViewData["Password"];
+            Assert.Null(result.ViewData["Password"]);
+            var password = File.ReadAllLines(Directory.GetFiles(mail).Single(file => File.ReadAllText(file).Contains(_user + "@localhost"))).Last();
             Assert.True(Membership.ValidateUser(_user, password));
-            Assert.Contains(Directory.GetFiles(mail), file => File.ReadAllText(file).Contains(password));
         }
 
         [Fact]

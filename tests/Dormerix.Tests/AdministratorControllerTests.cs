@@ -61,10 +61,11 @@ namespace Dormerix.Tests
         }
 
         [Fact]
-        public void GetPDF_sends_the_named_file_as_a_PDF()
+        public void GetPDF_sends_the_named_file_of_the_Files_views_as_a_PDF()
         {
-            var result = (FilePathResult)Site.Controller<FilesController>(null).GetPDF("Guide.pdf");
-            Assert.Equal("Guide.pdf", result.FileName);
+            // The name that the Files page links.
+            var result = (FilePathResult)Site.Controller<FilesController>(null).GetPDF("Views/Files/Sample_Investigation.pdf");
+            Assert.Equal(Path.Combine(System.Web.HttpRuntime.AppDomainAppPath, "Views", "Files", "Sample_Investigation.pdf"), result.FileName);
             Assert.Equal("application/pdf", result.ContentType);
         }
     }

@@ -129,13 +129,13 @@ namespace Dormerix.Tests
         }
 
         [Fact]
-        public void Create_keeps_the_rows_before_a_blank_amount_and_shows_the_form_again()
+        public void Create_with_a_blank_amount_saves_no_row_and_shows_the_form_again()
         {
             Post("300,,600", "1,2,3");
             var model = new ScheduleEForm { MonthlyIncome = 2500, EffectiveDate = new DateTime(2010, 7, 1) };
             var result = Assert.IsType<ViewResult>(Editor().Create(model));
             Assert.Same(model, result.Model);
-            Assert.Equal(new[] { 1 }, Stored().Select(x => x.NumberOfChildren));
+            Assert.Empty(Stored());
         }
 
         [Fact]
@@ -187,6 +187,14 @@ namespace Dormerix.Tests
             var result = Assert.IsType<RedirectToRouteResult>(Editor().ScheduleE(Post("310,460", "1,2")));
             Assert.Equal("Create", result.RouteValues["action"]);
             Assert.Equal(new[] { "1:310", "2:460" }, Stored().Select(x => x.NumberOfChildren + ":" + x.Amount));
+        }
+
+        [Fact]
+        public void ScheduleE_with_a_word_for_an_amount_changes_no_row()
+        {
+            Row(2500, 1, 300);
+            Assert.IsType<ViewResult>(Editor().ScheduleE(Post("310,four hundred", "1,2")));
+            Assert.Equal(new[] { "1:300" }, Stored().Select(x => x.NumberOfChildren + ":" + x.Amount));
         }
 
         [Fact]

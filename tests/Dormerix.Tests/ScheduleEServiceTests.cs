@@ -7,8 +7,8 @@ using Xunit;
 namespace Dormerix.Tests
 {
     /// <summary>
-    /// The Schedule E service's lookups that no controller calls, through the service the site's
-    /// container builds, over the stand-in database.
+    /// The Schedule E service's lookups that no controller calls, and a save that the database
+    /// rejects, through the service the site's container builds, over the stand-in database.
     /// </summary>
     [Collection("Database")]
     public class ScheduleEServiceTests
@@ -31,6 +31,15 @@ namespace Dormerix.Tests
             };
             _service.Save(model);
             return model;
+        }
+
+        [Fact]
+        public void A_save_that_the_database_rejects_fails()
+        {
+            // ModifiedBy is NOT NULL in the schema.
+            var model = new ScheduleE { MonthlyIncome = 2500, NumberOfChildren = 1, Amount = 300, EffectiveDate = new DateTime(2009, 1, 1), ModifiedDate = new DateTime(2009, 2, 1) };
+            Assert.ThrowsAny<Exception>(() => _service.Save(model));
+            Assert.Null(_service.GetByIncomeAndChildren(2500, 1));
         }
 
         [Fact]

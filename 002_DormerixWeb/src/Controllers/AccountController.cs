@@ -39,10 +39,10 @@ namespace Dormerix.Web.Controllers
         }
 
         #region Change Password
-        [Authorize]
         public virtual ActionResult ExpiredPassword()
         {            
             BaseView("Change Password");
+            ViewData["UserName"] = TempData["userName"]; //not signed in until the password is changed
             ViewData["PasswordLength"] = Provider.MinRequiredPasswordLength;
             ViewData["MinRequiredNonAlphanumericCharacters"] = provider.MinRequiredNonAlphanumericCharacters;
             List<string> errors = new List<string>();
@@ -68,22 +68,22 @@ namespace Dormerix.Web.Controllers
             return errorMessages;
         }
 
-        [Authorize]
         public virtual ActionResult ChangePassword(ChangePasswordForm pwdForm)
         {                        
             BaseView("Change Password");
+            string userName = User.Identity.IsAuthenticated ? User.Identity.Name : Request.Form["UserName"]; //an expired password is changed before signing in
             ViewData["PasswordLength"] = Provider.MinRequiredPasswordLength;
             ViewData["MinRequiredNonAlphanumericCharacters"] = provider.MinRequiredNonAlphanumericCharacters;            
 
             if(Request.HttpMethod != "POST")
                 return View();
 
-            List<string> errors = OnBeforePasswordChange(User.Identity.Name, pwdForm.CurrentPassword, pwdForm.NewPassword, pwdForm.ConfirmPassword);
+            List<string> errors = OnBeforePasswordChange(userName, pwdForm.CurrentPassword, pwdForm.NewPassword, pwdForm.ConfirmPassword);
             if( errors.Count == 0)
             {
                 // ChangePassword will throw an exception rather
                 // than return false in certain failure scenarios.                
-                MembershipUser currentUser = Provider.GetUser(User.Identity.Name, true /*userIsOnline*/);
+                MembershipUser currentUser = Provider.GetUser(userName, true /*userIsOnline*/);
                 
                 bool changePasswordSucceeded = false;
                 try
@@ -156,7 +156,6 @@ namespace Dormerix.Web.Controllers
                 MembershipUser user = Membership.GetUser(userName);
                 string newPassword = user.ResetPassword(passwordAnswer);
                 OnAfterResetPassword(user.Email, userName, newPassword);
-                ViewData["Password"] = newPassword;
                 return View(MVC.Account.Views.ChangePasswordSuccess);
             }
             else
@@ -219,9 +218,13 @@ namespace Dormerix.Web.Controllers
 
                 if (validUser)
                 {
-                    FormsAuth.SetAuthCookie(userName, rememberMe ?? false);
                     MembershipUser user = Provider.GetUser(userName, true);
-                    return ValidateProfile(user);
+                    RedirectToRouteResult result = ValidateProfile(user);
+                    if (result.RouteValues["action"].Equals(Actions.ExpiredPassword))
+                        TempData["userName"] = userName; //no cookie until the expired password is changed
+                    else
+                        FormsAuth.SetAuthCookie(userName, rememberMe ?? false);
+                    return result;
                 }
                 else
                 {
@@ -297,6 +300,8 @@ namespace Dormerix.Web.Controllers
                 profile.Save();
                 Response.Cookies.Set(new HttpCookie("style", style));
             }
+            if (Request.UrlReferrer == null)
+                return RedirectToAction(MVC.Home.Views.Dashboard, MVC.Home.Name);
             return RedirectToAction(".." + Request.UrlReferrer.PathAndQuery);
 
         }

@@ -26,7 +26,7 @@ namespace Dormerix.Web.Controllers
 
 
         /// <summary>
-        /// Returns the requested file as a PDF. 
+        /// Returns the requested file of the Files views' folder as a PDF. 
         /// </summary>
         /// <param name="fileName"></param>
         /// <returns></returns>
@@ -34,7 +34,7 @@ namespace Dormerix.Web.Controllers
         [RequireAuthenticationFilter]
         public virtual ActionResult GetPDF(string fileName)
         {                     
-            return File(fileName, "application/pdf");
+            return File(System.IO.Path.Combine(Server.MapPath("~/Views/Files"), System.IO.Path.GetFileName(fileName)), "application/pdf");
         }
 
         /// <summary>

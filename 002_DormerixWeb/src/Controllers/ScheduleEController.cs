@@ -118,13 +118,14 @@ namespace Dormerix.Web.Controllers
             var model = new ScheduleEForm();
             // Amount needs at least as many entries as NumberOfChildren, or indexing throws. Empty
             // or non-numeric entries make int.Parse throw, and a missing field makes Split throw.
-            // Each row has its own Save call, so rows before a failing one have already been
-            // passed to the service.
+            // Every row is read before any is saved, so a failing entry saves no row.
             for (int schedulesArrayPos = 0; schedulesArrayPos < schedulesArray.Length; schedulesArrayPos++)
             {
                 var scheduleEForm = new ScheduleEForm { Amount = int.Parse(valuesArray[schedulesArrayPos]), EffectiveDate = effectiveDate, ModifiedDate = DateTime.Now, ModifiedBy = _user.FullName, MonthlyIncome = monthlyIncome, NumberOfChildren = int.Parse(schedulesArray[schedulesArrayPos]) };
-                _service.Save(_mapper.Map(scheduleEForm));
+                schedules.Add(scheduleEForm);
             }
+            foreach (var scheduleEForm in schedules)
+                _service.Save(_mapper.Map(scheduleEForm));
         }
 
         public virtual ActionResult Edit(Guid? id, int? monthlyIncome)

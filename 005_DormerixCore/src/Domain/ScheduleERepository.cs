@@ -81,7 +81,7 @@ namespace Dormerix.Core.Domain
                     }
                     catch (Exception exception)
                     {
-
+                        throw;
                     }
                 }
             }

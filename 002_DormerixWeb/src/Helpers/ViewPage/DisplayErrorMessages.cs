@@ -53,7 +53,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             if (!enumerable.Any()) return string.Empty;
 
             foreach (var error in enumerable)
-                errorMessages.Append("<li>" + error + "</li>");
+                errorMessages.Append("<li>" + System.Web.HttpUtility.HtmlEncode(error) + "</li>");
 
             return "<ul>" + errorMessages + "</ul>";
         }

@@ -48,7 +48,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             // input name.
             var inputName = specification.InputName;
             var state = specification.Helper.ViewData.ModelState;
-            return state.ContainsKey(inputName) && state[inputName].Errors.Count > 0 ? string.Format("<span class=\"error-message\">{0}</span>", state[inputName].Errors[0].ErrorMessage) : string.Empty;
+            return state.ContainsKey(inputName) && state[inputName].Errors.Count > 0 ? string.Format("<span class=\"error-message\">{0}</span>", specification.Helper.Encode(state[inputName].Errors[0].ErrorMessage)) : string.Empty;
         }
 
         /// <summary>
