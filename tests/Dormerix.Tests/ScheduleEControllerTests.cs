@@ -212,6 +212,12 @@ namespace Dormerix.Tests
             Assert.Equal(420, stored.Amount);
             Assert.Equal(row.Id, stored.Id);
             Assert.Equal(_editor, stored.ModifiedBy);
+
+            var controller = Editor();
+            controller.ModelState.AddModelError("Amount", "The value 'abc' is not valid for Amount.");
+            model.Amount = 0;
+            Assert.IsType<ViewResult>(controller.Edit(row.Id, model));
+            Assert.Equal(420, Assert.Single(Stored()).Amount);
         }
 
         [Fact]

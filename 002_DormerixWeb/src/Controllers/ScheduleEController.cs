@@ -187,6 +187,9 @@ namespace Dormerix.Web.Controllers
             {
                 try
                 {
+                    // A value that did not bind (a word for the amount) saves nothing.
+                    if (!ModelState.IsValid)
+                        return View(model);
                     // ModifiedBy always comes from the signed-in user, overriding any posted
                     // value.
                     model.ModifiedBy = _user.FullName;
