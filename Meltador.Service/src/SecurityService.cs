@@ -7,20 +7,20 @@ namespace Meltador.Service {
 	/// </summary>
 	public class SecurityService : ISecurityService {
 
-		ISecurityRepository _sprox = null;
+		ISecurityRepository _repository = null;
 
 		/// <summary>
 		/// Builds its own SecurityRepository, so this form cannot be given another repository.
 		/// </summary>
 		public SecurityService() {
-			_sprox = new Meltador.Core.Domain.SecurityRepository();
+			_repository = new Meltador.Core.Domain.SecurityRepository();
 		}
 
 		public SecurityService(ISecurityRepository repository) {
 
-			_sprox = repository;
+			_repository = repository;
 
-			if (_sprox == null)
+			if (_repository == null)
 				throw new InvalidOperationException("Repository cannot be null");
 		}
 
@@ -29,7 +29,7 @@ namespace Meltador.Service {
 		/// </summary>
 		public int ChangeUsername(string appName, string oldUserName, string newUserName) {
 
-			return _sprox.ChangeUsername(appName, oldUserName, newUserName);
+			return _repository.ChangeUsername(appName, oldUserName, newUserName);
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Survey.Service
     {
         #region Private Fields
 
-        private ISecurityRepository _sprox;
+        private ISecurityRepository _repository;
 
         #endregion
 
@@ -22,16 +22,16 @@ namespace Survey.Service
         {
             // The parameterless constructor builds its own SecurityRepository instead of taking
             // one.
-            _sprox = new SecurityRepository();
+            _repository = new SecurityRepository();
         }
 
 
         public SecurityService(ISecurityRepository repository)
         {
             // Setup the repository
-            _sprox = repository;
+            _repository = repository;
 
-            if (null == this._sprox)
+            if (null == this._repository)
             {
                 throw new System.InvalidOperationException("Repository cannot be null");
             }
@@ -42,7 +42,7 @@ namespace Survey.Service
         public int ChangeUsername(string appName, string oldUserName, string newUserName)
         {
             // Returns the repository's integer result unchanged; no argument is checked here.
-            return this._sprox.ChangeUsername(appName, oldUserName, newUserName);
+            return this._repository.ChangeUsername(appName, oldUserName, newUserName);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Template.Service
 {
     public class SecurityService : ISecurityService
     {
-        private ISecurityRepository _sprox = null;
+        private ISecurityRepository _repository = null;
 
 
         /// <summary>
@@ -17,13 +17,13 @@ namespace Template.Service
         /// </summary>
         public SecurityService()
         {
-            _sprox = new SecurityRepository();
+            _repository = new SecurityRepository();
         }
 
         public SecurityService(ISecurityRepository repository)
         {
-            _sprox = repository;
-            if(_sprox == null)
+            _repository = repository;
+            if(_repository == null)
                 throw new InvalidOperationException("Repository cannot be null");
         }
 
@@ -35,7 +35,7 @@ namespace Template.Service
             /// </summary>
             public int ChangeUsername(string appName, string oldUserName, string newUserName)
             {
-                return _sprox.ChangeUsername(appName, oldUserName, newUserName);
+                return _repository.ChangeUsername(appName, oldUserName, newUserName);
             }
 
         #endregion
