@@ -73,7 +73,7 @@ namespace Meltador.Service {
 		}
 
 		/// <summary>
-		/// Reads from the repository, while GetUser reads the cached list.
+		/// Reads from the repository, while GetUserJurisdiction reads the cached list.
 		/// </summary>
 		public UserJurisdiction GetById(Guid id) {
 
@@ -91,10 +91,9 @@ namespace Meltador.Service {
 		#region IKeyedRepository<UserJurisdiction> Members
 
 		/// <summary>
-		/// Despite its name, this matches the link's own Id, not a user's id; null when nothing
-		/// matches.
+		/// Matches the link's own Id, not a user's id; null when nothing matches.
 		/// </summary>
-		public UserJurisdiction GetUser(Guid id) {
+		public UserJurisdiction GetUserJurisdiction(Guid id) {
 			return this
 				.GetIQueryableCollection()
 				.Where(x => x.Id == id)

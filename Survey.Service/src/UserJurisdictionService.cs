@@ -119,9 +119,9 @@ namespace Survey.Service
         }
 
         /// <summary>
-        /// Get the UserJurisdiction entity by filter User id
+        /// Get the UserJurisdiction entity by its own id
         /// </summary>
-        public UserJurisdiction GetUser(Guid id)
+        public UserJurisdiction GetUserJurisdiction(Guid id)
         {
             // Matches on the jurisdiction record's own Id, taken from the cached list; returns
             // null when no entry matches.

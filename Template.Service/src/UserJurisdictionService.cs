@@ -64,8 +64,8 @@ namespace Template.Service
         }
 
         /// <summary>
-        /// Goes to the repository, not the cached list, so its result can differ from GetUser for
-        /// the same id.
+        /// Goes to the repository, not the cached list, so its result can differ from
+        /// GetUserJurisdiction for the same id.
         /// </summary>
         public UserJurisdiction GetById(Guid id)
         {
@@ -81,7 +81,7 @@ namespace Template.Service
         /// <summary>
         /// Matches on the row's own Id, not on a user id; returns null when none match.
         /// </summary>
-        public UserJurisdiction GetUser(Guid id)
+        public UserJurisdiction GetUserJurisdiction(Guid id)
         {
             return this.GetIQueryableCollection()
                 .Where(x => x.Id == id).FirstOrDefault();

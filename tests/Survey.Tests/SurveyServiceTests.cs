@@ -152,7 +152,7 @@ namespace Survey.Tests
 
             links.Delete(link);
             Assert.Empty(links.GetAll());
-            Assert.Null(links.GetUser(link.Id));
+            Assert.Null(links.GetUserJurisdiction(link.Id));
         }
     }
 }

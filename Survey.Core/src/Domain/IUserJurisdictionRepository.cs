@@ -4,6 +4,6 @@ namespace Survey.Core.Domain
 {
     public interface IUserJurisdictionRepository : IKeyedRepository<UserJurisdiction>
     {
-        UserJurisdiction GetUser(System.Guid id);
+        UserJurisdiction GetUserJurisdiction(System.Guid id);
     }
 }

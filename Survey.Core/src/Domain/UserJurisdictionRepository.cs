@@ -32,7 +32,7 @@ namespace Survey.Core.Domain
             entity.JurisdictionId = model.JurisdictionId;
         }
 
-        public UserJurisdiction GetUser(Guid id)
+        public UserJurisdiction GetUserJurisdiction(Guid id)
         {
             return GetById(id);
         }
