@@ -116,14 +116,14 @@ namespace Survey.Service
         /// </summary>
         public ParticipantEvaluation GetById(Guid id)
         {
-            ParticipantEvaluation temp = GetIQueryableCollection()
+            ParticipantEvaluation participantEvaluation = GetIQueryableCollection()
                 .Where(x => x.Id == id)
                 .FirstOrDefault();
             // Replaces the evaluation from the cached list with a fresh one from the evaluation
-            // service. If no entry matches, temp is null and is returned as it is.
-            if (temp != null)
-                temp.Evaluation = _evaluationService.GetById(temp.Evaluation.Id);
-            return temp;
+            // service. If no entry matches, it is null and is returned as it is.
+            if (participantEvaluation != null)
+                participantEvaluation.Evaluation = _evaluationService.GetById(participantEvaluation.Evaluation.Id);
+            return participantEvaluation;
         }
 
         /// <summary>

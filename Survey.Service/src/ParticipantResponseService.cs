@@ -150,14 +150,14 @@ namespace Survey.Service
 
             // The criteria are fetched once for the whole evaluation and then matched in memory,
             // not looked up once per response.
-            var taks = _criterionSvc.GetAllForEvaluation(partEvaluation.Evaluation).ToList();
+            var criteria = _criterionSvc.GetAllForEvaluation(partEvaluation.Evaluation).ToList();
 
             foreach(var item in data)
             {
                 // This sets Criterion on the cached response object itself, so other readers of
                 // the cache see it too. A response whose CriterionId is not among the evaluation's
                 // criteria gets null.
-                item.Criterion = taks.Where(x => x.Id.Equals(item.CriterionId)).FirstOrDefault();
+                item.Criterion = criteria.Where(x => x.Id.Equals(item.CriterionId)).FirstOrDefault();
             }
 
             return data.ToArray();
