@@ -86,8 +86,7 @@ namespace Meltador.Service {
 
 		public Jurisdiction[] GetAll() {
 
-			var data = this.GetIQueryableCollection().ToArray();
-			return data;
+			return this.GetIQueryableCollection().ToArray();
 		}
 
 		#endregion IJurisdictionService Members

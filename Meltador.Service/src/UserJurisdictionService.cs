@@ -82,8 +82,7 @@ namespace Meltador.Service {
 
 		public UserJurisdiction[] GetAll() {
 
-			var data = this.GetIQueryableCollection().ToArray();
-			return data;
+			return this.GetIQueryableCollection().ToArray();
 		}
 
 		#endregion IUserJurisdictionService Members

@@ -85,8 +85,7 @@ namespace Meltador.Service {
 
 		public User[] GetAll() {
 
-			var data = this.GetIQueryableCollection().ToArray();
-			return data;
+			return this.GetIQueryableCollection().ToArray();
 		}
 
 		public User GetUser(Guid id) {
@@ -116,12 +115,10 @@ namespace Meltador.Service {
 		/// </summary>
 		public User GetByUserName(string userName) {
 
-			var model = this
+			return this
 				.GetIQueryableCollection()
 				.Where(x => x.Username == userName)
 				.FirstOrDefault();
-
-			return model;
 		}
 	}
 }

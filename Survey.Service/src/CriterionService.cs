@@ -149,16 +149,14 @@ namespace Survey.Service
         /// <returns>An array of Criterion</returns>
         public Criterion[] GetAll()
         {
-            var criterion = GetIQueryableCollection().ToArray();
-            return criterion;
+            return GetIQueryableCollection().ToArray();
         }
         
         public Criterion GetCriterion(Guid id)
         {
             // Reads the repository directly, bypassing the cache, so Responses are not filled in
             // here.
-            var item =  _repository.GetById(id);
-            return item;
+            return _repository.GetById(id);
         }
 
         public Criterion GetByKey(string key)

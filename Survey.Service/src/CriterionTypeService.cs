@@ -116,10 +116,8 @@ namespace Survey.Service
         /// </summary>
         public CriterionType[] GetAll()
         {
-            CriterionType[] col = GetIQueryableCollection()
+            return GetIQueryableCollection()
                 .ToArray();
-
-            return col;
         }
 
         /// <summary>

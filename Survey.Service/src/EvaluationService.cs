@@ -123,8 +123,7 @@ namespace Survey.Service
 		/// <returns>A Collection of Evaluation</returns>
 		public Evaluation[] GetAll()
 		{
-			var data = GetIQueryableCollection().ToArray();
-			return data;
+			return GetIQueryableCollection().ToArray();
 		}
 
 		#endregion

@@ -113,8 +113,7 @@ namespace Survey.Service
 		/// <returns>A Collection of Jurisdiction</returns>
 		public Jurisdiction[] GetAll()
 		{
-			var data = GetIQueryableCollection().ToArray();
-			return data;
+			return GetIQueryableCollection().ToArray();
 		}
 
 		#endregion

@@ -131,8 +131,7 @@ namespace Survey.Service
         /// </summary>
         public ParticipantEvaluation[] GetAll()
         {
-            ParticipantEvaluation[] col = GetIQueryableCollection().ToArray();
-            return col;
+            return GetIQueryableCollection().ToArray();
         }
 
         /// <summary>

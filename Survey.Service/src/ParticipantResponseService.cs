@@ -128,8 +128,7 @@ namespace Survey.Service
 		/// <returns>A Collection of ParticipantResponse</returns>
 		public ParticipantResponse[] GetAll()
 		{
-			var data = GetIQueryableCollection().ToArray();
-			return data;
+			return GetIQueryableCollection().ToArray();
 		}
 
 		#endregion

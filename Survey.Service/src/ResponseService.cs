@@ -136,8 +136,7 @@ namespace Survey.Service
         /// <returns>An array of Response</returns>
         public Response[] GetAll()
         {
-            var responses = GetIQueryableCollection().ToArray();
-            return responses;
+            return GetIQueryableCollection().ToArray();
 
         }
 

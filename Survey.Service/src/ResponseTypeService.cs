@@ -104,9 +104,7 @@ namespace Survey.Service
 
         public ResponseType[] GetAll()
         {
-            ResponseType[] entityList = GetIQueryableCollection().ToArray();
-
-            return entityList;
+            return GetIQueryableCollection().ToArray();
         }
 
         #endregion

@@ -111,11 +111,7 @@ namespace Survey.Service
         /// </summary>
         public UserJurisdiction[] GetAll()
         {
-            UserJurisdiction[] col = GetIQueryableCollection()
-               
-                .ToArray();
-
-            return col;
+            return GetIQueryableCollection().ToArray();
         }
 
         /// <summary>

@@ -89,9 +89,7 @@ namespace Survey.Service
         }
         public User[] GetAll()
         {
-            User[] entityList = GetIQueryableCollection().ToArray();
-
-            return entityList;
+            return GetIQueryableCollection().ToArray();
         }
 
         #endregion

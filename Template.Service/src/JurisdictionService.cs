@@ -79,8 +79,7 @@ namespace Template.Service
 
         public Jurisdiction[] GetAll()
         {
-            Jurisdiction[] rows = this.GetIQueryableCollection().ToArray();
-            return rows;
+            return this.GetIQueryableCollection().ToArray();
         }
 
         public Jurisdiction GetJurisdiction(Guid id)

@@ -74,8 +74,7 @@ namespace Template.Service
 
         public UserJurisdiction[] GetAll()
         {
-            UserJurisdiction[] rows = this.GetIQueryableCollection().ToArray();
-            return rows;
+            return this.GetIQueryableCollection().ToArray();
         }
 
         /// <summary>

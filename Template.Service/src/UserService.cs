@@ -75,8 +75,7 @@ namespace Template.Service
 
         public User[] GetAll()
         {
-            User[] users = this.GetIQueryableCollection().ToArray();
-            return users;
+            return this.GetIQueryableCollection().ToArray();
         }
 
         /// <summary>
