@@ -75,8 +75,7 @@ namespace Dormerix.Service
         {
             // The second OrderBy sorts the whole list again by number of children. The sort is
             // stable, so rows with the same number of children stay in income order.
-            var result = GetIQueryableCollection().OrderBy(x=>x.MonthlyIncome).OrderBy(x=>x.NumberOfChildren).ToArray();
-            return result;
+            return GetIQueryableCollection().OrderBy(x=>x.MonthlyIncome).OrderBy(x=>x.NumberOfChildren).ToArray();
         }
 
         public ScheduleE GetScheduleE(Guid id)

@@ -115,8 +115,7 @@ namespace Dormerix.Core.Domain
         }
         public ScheduleE[] GetAll()
         {
-            var collection = GetIQueryableCollection().ToArray();
-            return collection;
+            return GetIQueryableCollection().ToArray();
         }
 
         public ScheduleE GetById(System.Guid id)
