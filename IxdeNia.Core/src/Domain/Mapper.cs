@@ -49,8 +49,7 @@ namespace IxdeNia.Core.Domain
         protected static DateTime? ToDateTime(string value)
         {
             DateTime result;
-            var success = DateTime.TryParse(value, out result);
-            return !success ? (DateTime?) null : result;
+            return !DateTime.TryParse(value, out result) ? (DateTime?) null : result;
         }
 
         protected static int ToInt32(string value)
