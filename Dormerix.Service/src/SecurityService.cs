@@ -8,25 +8,25 @@ namespace Dormerix.Service
     /// </summary>
     public class SecurityService : ISecurityService
     {
-        private ISecurityRepository _sprox = null;
+        private ISecurityRepository _repository = null;
         /// <summary>
         /// Builds its own SecurityRepository when no repository is supplied.
         /// </summary>
         public SecurityService()
         {
-            _sprox = new SecurityRepository();
+            _repository = new SecurityRepository();
         }
 
         public SecurityService(ISecurityRepository repository)
         {
-            _sprox = repository;
-            if (_sprox == null)
+            _repository = repository;
+            if (_repository == null)
                 throw new InvalidOperationException("Repository cannot be null");
         }
 
         public int ChangeUserName(string appName, string oldUserName, string newUserName)
         {
-            return _sprox.ChangeUserName(appName, oldUserName, newUserName);
+            return _repository.ChangeUserName(appName, oldUserName, newUserName);
         }
     }
 }
