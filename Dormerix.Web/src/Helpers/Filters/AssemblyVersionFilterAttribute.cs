@@ -31,16 +31,16 @@ namespace Dormerix.Web.Helpers.Filters
 
         public override void OnActionExecuting(ActionExecutingContext filterContext)
         {
-            var referrer = _assemblyVersion.GetAssemblyVersion();
-            AddTheVersionToTheViewData(filterContext, referrer);
+            var version = _assemblyVersion.GetAssemblyVersion();
+            AddTheVersionToTheViewData(filterContext, version);
         }
 
 
-        private void AddTheVersionToTheViewData(ActionExecutingContext filterContext, string referrer)
+        private void AddTheVersionToTheViewData(ActionExecutingContext filterContext, string version)
         {
             // ViewData.Add throws if the key already exists, so this filter must run only once per
             // request.
-            filterContext.Controller.ViewData.Add(AssemblyVersion, referrer);
+            filterContext.Controller.ViewData.Add(AssemblyVersion, version);
         }
 
     }
