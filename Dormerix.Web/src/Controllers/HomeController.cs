@@ -41,20 +41,20 @@ namespace Dormerix.Web.Controllers
 
             // Builds the profile as authenticated; the as cast gives null instead of throwing if
             // the profile type is not ProfileCommon, and the view then gets a null model.
-            ProfileCommon User = ProfileBase.Create(HttpContext.Profile.UserName, true) as ProfileCommon;
+            ProfileCommon profile = ProfileBase.Create(HttpContext.Profile.UserName, true) as ProfileCommon;
 
             string messages = "";
 
             if (HttpContext.User.IsInRole(MVC.Administrator.Name))
             {
                 // With these names the action string is "../MembershipAdministration/ListUsers".
-                return RedirectToAction("../" + @MVC.MembershipAdministration.Name + "/"+MVC.MembershipAdministration.Actions.ListUsers);
+                return RedirectToAction("../" + MVC.MembershipAdministration.Name + "/"+MVC.MembershipAdministration.Actions.ListUsers);
             }
             else
             {
                 // Always an empty string at this point.
                 ViewData["Messages"] = messages;
-                return View(User);
+                return View(profile);
             }
         }
 
