@@ -58,26 +58,26 @@ namespace Dormerix.Web.Controllers
         {
             var profile = ProfileCommon.Create(HttpContext.Profile.UserName, true) as ProfileCommon;
             ViewData["Title"] = "Membership Administration for Application";
-            var ScheduleEForms = _mapper.Map(_service.GetAll()
+            var scheduleEForms = _mapper.Map(_service.GetAll()
                     .OrderBy(x => x.MonthlyIncome)
                     .OrderBy(x => x.NumberOfChildren)
                     .ToArray()
                     );
-            return View(new GridModel<ScheduleEForm> { Data = ScheduleEForms.Cast<ScheduleEForm>() });
+            return View(new GridModel<ScheduleEForm> { Data = scheduleEForms.Cast<ScheduleEForm>() });
         }
 
 
         public virtual ActionResult Details(System.Guid id)
         {
-            var ScheduleEForm = _service.GetById(id);
-            return View(_mapper.Map(ScheduleEForm));
+            var scheduleE = _service.GetById(id);
+            return View(_mapper.Map(scheduleE));
         }
 
         [AcceptVerbs(HttpVerbs.Get)]
         public virtual ActionResult Create()
         {
-            var scheduleEForm = new ScheduleE();
-            var formCreate = _mapper.GetObligationForIncome(scheduleEForm);
+            var scheduleE = new ScheduleE();
+            var formCreate = _mapper.GetObligationForIncome(scheduleE);
             return View(MVC.ScheduleE.Views.Create, formCreate);
         }
 
@@ -110,18 +110,17 @@ namespace Dormerix.Web.Controllers
             // Amount and NumberOfChildren arrive as parallel comma-separated lists. For example,
             // "300,450" with "1,2" saves a 1-child row of 300 and a 2-child row of 450, both at
             // the given income and effective date.
-            string values = Request.Form.Get("Amount");
-            var valuesArray = values.Split(',');
+            string amounts = Request.Form.Get("Amount");
+            var amountsArray = amounts.Split(',');
             string children = Request.Form.Get("NumberOfChildren");
-            var schedulesArray = children.Split(',');
+            var childrenArray = children.Split(',');
             var schedules = new System.Collections.Generic.List<ScheduleEForm>();
-            var model = new ScheduleEForm();
             // Amount needs at least as many entries as NumberOfChildren, or indexing throws. Empty
             // or non-numeric entries make int.Parse throw, and a missing field makes Split throw.
             // Every row is read before any is saved, so a failing entry saves no row.
-            for (int schedulesArrayPos = 0; schedulesArrayPos < schedulesArray.Length; schedulesArrayPos++)
+            for (int row = 0; row < childrenArray.Length; row++)
             {
-                var scheduleEForm = new ScheduleEForm { Amount = int.Parse(valuesArray[schedulesArrayPos]), EffectiveDate = effectiveDate, ModifiedDate = DateTime.Now, ModifiedBy = _user.FullName, MonthlyIncome = monthlyIncome, NumberOfChildren = int.Parse(schedulesArray[schedulesArrayPos]) };
+                var scheduleEForm = new ScheduleEForm { Amount = int.Parse(amountsArray[row]), EffectiveDate = effectiveDate, ModifiedDate = DateTime.Now, ModifiedBy = _user.FullName, MonthlyIncome = monthlyIncome, NumberOfChildren = int.Parse(childrenArray[row]) };
                 schedules.Add(scheduleEForm);
             }
             foreach (var scheduleEForm in schedules)
