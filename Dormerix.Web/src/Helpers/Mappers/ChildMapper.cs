@@ -34,15 +34,15 @@ namespace Dormerix.Web.Helpers.Mappers
             return child;
         }
 
-        public ChildForm Map(Core.Domain.Model.Child Child)
+        public ChildForm Map(Core.Domain.Model.Child child)
         {
-            return Map<Core.Domain.Model.Child, ChildForm>(Child);
+            return Map<Core.Domain.Model.Child, ChildForm>(child);
         }
 
-        public System.Collections.Generic.List<Core.Domain.Model.Child> Map(ChildForm[] childform)
+        public System.Collections.Generic.List<Core.Domain.Model.Child> Map(ChildForm[] childForms)
         {
             var list = new System.Collections.Generic.List<Core.Domain.Model.Child>();
-            foreach (var childForm in childform)
+            foreach (var childForm in childForms)
             {
                 list.Add(Map(childForm));
             }
@@ -54,7 +54,7 @@ namespace Dormerix.Web.Helpers.Mappers
             throw new System.NotImplementedException("We don't persist this object yet, so no ID");
         }
 
-        public ChildForm[] Map(Core.Domain.Model.Child[] child)
+        public ChildForm[] Map(Core.Domain.Model.Child[] children)
         {
             // The code below creates a list of children equal to the number of children in the app settings
             int numberOfChildren = 6;
@@ -62,7 +62,7 @@ namespace Dormerix.Web.Helpers.Mappers
             // A missing or non-numeric setting keeps the default of 6.
             if (int.TryParse(ConfigurationManager.AppSettings["NumberOfChildren"], out configuredNumberOfChildren))
                 numberOfChildren = configuredNumberOfChildren;
-            var list = Map<Core.Domain.Model.Child[], ChildForm[]>(child).ToList();
+            var list = Map<Core.Domain.Model.Child[], ChildForm[]>(children).ToList();
             // This only pads and never trims. With 2 children and a setting of 6, it adds 4 empty
             // forms, while 8 children stay 8.
             for (var c = list.Count; c < numberOfChildren; c++)

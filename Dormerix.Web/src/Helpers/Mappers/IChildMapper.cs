@@ -10,9 +10,9 @@ namespace Dormerix.Web.Helpers.Mappers
     /// </summary>
     public interface IChildMapper : IMapper<Child, ChildForm>
     {
-        ChildForm Map(Child Child);
-        ChildForm[] Map(Child[] child);
-        Child Map(ChildForm childform);
-        List<Child> Map(ChildForm[] childform);
+        ChildForm Map(Child child);
+        ChildForm[] Map(Child[] children);
+        Child Map(ChildForm form);
+        List<Child> Map(ChildForm[] childForms);
     }
 }

@@ -10,6 +10,6 @@ namespace Dormerix.Web.Helpers.Mappers
     public interface IParentMapper : IMapper<Parent, ParentForm>
     {
         ParentForm Map(Parent parent);
-        Parent Map(ParentForm parent);
+        Parent Map(ParentForm form);
     }
 }

@@ -10,7 +10,7 @@ namespace Dormerix.Web.Helpers.Mappers
     public interface IPersonMapper : IMapper<Person, PersonForm>
     {
         PersonForm Map(Person person);
-        PersonForm[] Map(Person[] person);
+        PersonForm[] Map(Person[] people);
         PersonForm[] GetObligationForIncome(int income);
     }
 }

@@ -10,8 +10,8 @@ namespace Dormerix.Web.Helpers.Mappers
     public interface IScheduleEMapper : IMapper<ScheduleE, ScheduleEForm>
     {
         ScheduleEForm Map(ScheduleE schedule);
-        ScheduleEForm[] Map(ScheduleE[] schedule);
-        ScheduleEChildrenForm GetObligationForIncome(ScheduleE[] message);
+        ScheduleEForm[] Map(ScheduleE[] schedules);
+        ScheduleEChildrenForm GetObligationForIncome(ScheduleE[] schedules);
         ScheduleEChildrenForm GetObligationForIncome(ScheduleE schedule);
     }
 }

@@ -10,8 +10,8 @@ namespace Dormerix.Web.Helpers.Mappers
     public interface IWorkSheetMapper : IMapper<Worksheet, WorksheetForm>
     {
         WorksheetForm GetNewWorkSheet();
-        Worksheet Map(WorksheetForm map);
-        WorksheetForm Map(Worksheet map);
+        Worksheet Map(WorksheetForm form);
+        WorksheetForm Map(Worksheet worksheet);
         ChildForm[] GetChildren();
     }
 }

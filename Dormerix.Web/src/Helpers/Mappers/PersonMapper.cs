@@ -46,9 +46,9 @@ namespace Dormerix.Web.Helpers.Mappers
         /// Array mapping relies on AutoMapper's collection support and needs the element map
         /// configured.
         /// </summary>
-        public PersonForm[] Map(Person[] person)
+        public PersonForm[] Map(Person[] people)
         {
-            return Map<Person[], PersonForm[]>(person);
+            return Map<Person[], PersonForm[]>(people);
         }
 
         public override Person Map(PersonForm form)

@@ -35,17 +35,17 @@ namespace Dormerix.Web.Helpers.Mappers
             return Map<ScheduleE, ScheduleEForm>(schedule);
         }
 
-        public ScheduleEForm[] Map(ScheduleE[] schedule)
+        public ScheduleEForm[] Map(ScheduleE[] schedules)
         {
-            return Map<ScheduleE[], ScheduleEForm[]>(schedule);
+            return Map<ScheduleE[], ScheduleEForm[]>(schedules);
         }
 
         /// <summary>
         /// The whole array goes to the service in one call. The mapper adds no logic of its own.
         /// </summary>
-        public ScheduleEChildrenForm GetObligationForIncome(ScheduleE[] message)
+        public ScheduleEChildrenForm GetObligationForIncome(ScheduleE[] schedules)
         {
-            return scheduleEService.GetObligationForIncome(message);
+            return scheduleEService.GetObligationForIncome(schedules);
         }
 
         public ScheduleEChildrenForm GetObligationForIncome(ScheduleE schedule)

@@ -64,10 +64,10 @@ namespace Dormerix.Web.Helpers.Mappers
         /// <summary>
         /// The children come back as form rows, padded with blank ones as in GetChildren.
         /// </summary>
-        public WorksheetForm Map(Worksheet map)
+        public WorksheetForm Map(Worksheet worksheet)
         {
-            WorksheetForm form = Map<Worksheet, WorksheetForm>(map);
-            form.Family = new FamilyForm {Children = childMapper.Map(map.Children.ToArray())};
+            WorksheetForm form = Map<Worksheet, WorksheetForm>(worksheet);
+            form.Family = new FamilyForm {Children = childMapper.Map(worksheet.Children.ToArray())};
             return form;
         }
 
