@@ -33,9 +33,8 @@ namespace Dormerix.Web.Controllers
 
         public AccountController(IFormsAuthentication formsAuth)
         {
-            MembershipProvider _provider = null;
             FormsAuth = formsAuth ?? new FormsAuthenticationWrapper();            
-            Provider = _provider ?? Membership.Provider;
+            Provider = Membership.Provider;
         }
 
         #region Change Password
@@ -460,9 +459,7 @@ namespace Dormerix.Web.Controllers
         #region Helper Methods
         public Guid GetUserId(string userName)
         {
-            Guid userGuid = new Guid();
-            userGuid = (Guid)Provider.GetUser(userName, false).ProviderUserKey;
-            return userGuid;
+            return (Guid)Provider.GetUser(userName, false).ProviderUserKey;
         }
         #endregion
 

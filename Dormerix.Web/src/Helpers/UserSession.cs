@@ -33,9 +33,8 @@ namespace Dormerix.Web.Helpers
             {
                 return null;
             }
-            var p = new ProfileCommon();
             // The user is built from profile fields only; the repository is not consulted.
-            ProfileCommon profile = p.GetProfile(identity.Name);
+            ProfileCommon profile = new ProfileCommon().GetProfile(identity.Name);
 
             User user = new User{ Id = profile.UserId, FullName = profile.FullName, UserName =  profile.UserName};
 
@@ -46,8 +45,7 @@ namespace Dormerix.Web.Helpers
 
         public User GetUser(string userName)
         {
-            User employee = _repository.GetByUserName(userName);
-            return employee;
+            return _repository.GetByUserName(userName);
 
         }
 
