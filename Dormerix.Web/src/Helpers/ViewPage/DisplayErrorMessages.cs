@@ -48,11 +48,11 @@ namespace Dormerix.Web.Helpers.ViewPage
                          select error.ErrorMessage;
 
             //Display Errors
-            var enumerable = errors as string[] ?? errors.ToArray();
+            var messages = errors as string[] ?? errors.ToArray();
             // With no model errors the result is an empty string, not an empty list.
-            if (!enumerable.Any()) return string.Empty;
+            if (!messages.Any()) return string.Empty;
 
-            foreach (var error in enumerable)
+            foreach (var error in messages)
                 errorMessages.Append("<li>" + System.Web.HttpUtility.HtmlEncode(error) + "</li>");
 
             return "<ul>" + errorMessages + "</ul>";

@@ -25,7 +25,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             var sb = new StringBuilder();
             sb.Append(Label(specification));
             sb.Append(InlineInputControl(specification));
-            sb.Append(_RequiredField(specification));
+            sb.Append(RequiredField(specification));
             sb.Append(BuildCommonLookupList(specification));
             sb.Append(ValidationMessage(specification));
             return sb.ToString();
@@ -103,7 +103,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             return input + labelText;
         }
 
-        public string _RequiredField(IInputSpecification specification)
+        public string RequiredField(IInputSpecification specification)
         {
             // An asterisk span is added only when the property carries a required attribute.
             if (specification.Helper.HasRequiredAttribute(specification.Expression.PropertyInfo()))
