@@ -254,7 +254,7 @@ namespace Survey.Web.Controllers
             {
                 ViewData["PageTitle"] = "Submitted Cases for all Jurisdictions";
                 #region Buid 2D Array for storing rows
-                var RowsHref = new List<string[]>();
+                var rows = new List<string[]>();
 
                 #region Build 2D Rows array and RowsHref array simultaneously
                 var JurisdictionList = _jurisdictionSvc.GetAll().Where(x => x.IsReadOnly.Equals(false)).ToArray();
@@ -268,7 +268,7 @@ namespace Survey.Web.Controllers
 
                 for (int i = 0; i < EvaluationList.Count(); i++)
                     row[i + 1] = EvaluationList[i].Code;
-                RowsHref.Add(row);
+                rows.Add(row);
 
 
                 int href_ctr = 0;
@@ -292,10 +292,10 @@ namespace Survey.Web.Controllers
                         }
                         rowsHref[href_ctr, i + 1] = EvaluationList[i].Id.ToString();
                     }
-                    RowsHref.Add(row);
+                    rows.Add(row);
                     href_ctr++;
                 }
-                ViewData["rows"] = RowsHref;
+                ViewData["rows"] = rows;
                 #endregion
                 ViewData["links"] = rowsHref;
                 
@@ -429,16 +429,16 @@ namespace Survey.Web.Controllers
                 if (secondaryCriterion != null && secondaryCriterion.Responses.Count > 0)
                 {
                     var triggerResponse = secondaryCriterion.Responses.Where(x => x.RequiresAdditionalSurvey.Equals(true)).FirstOrDefault();
-                    var response = triggerResponse != null ? triggerResponse.Id : Guid.Empty;
+                    var triggerResponseId = triggerResponse != null ? triggerResponse.Id : Guid.Empty;
 
-                    if (!response.Equals(Guid.Empty))
+                    if (!triggerResponseId.Equals(Guid.Empty))
                     {
-                        var responseFilter = _partResponseSvc.GetAll()
+                        var participantResponse = _partResponseSvc.GetAll()
                             .Where(x => x.ParticipantEvaluationId.Equals(id))
-                            .Where(x => x.ResponseId.Equals(response)).FirstOrDefault();
-                        if (responseFilter != null)
+                            .Where(x => x.ResponseId.Equals(triggerResponseId)).FirstOrDefault();
+                        if (participantResponse != null)
                         {
-                            if (responseFilter.IsAnswered)
+                            if (participantResponse.IsAnswered)
                             {
                                 hasNextSurvey = true;
                             }
@@ -588,30 +588,30 @@ namespace Survey.Web.Controllers
         public virtual RedirectToRouteResult Edit(Guid id, FormCollection form, ParticipantSubmitResponseForm model)
         {
             
-            bool noErrors = false;
+            bool hasErrors = false;
             ViewData["Action"] = "Edit";
             ViewData["BackLink"] = "Index";
             if (Request.QueryString["BackLink"] != null)
             {
                 ViewData["BackLink"] = Request.QueryString["BackLink"];
             }
-            Guid createdPsrGuid;
-            Utility.GuidTryParse(form.Get("ParticipantEvaluationId"), out createdPsrGuid);
+            Guid postedParticipantEvaluationId;
+            Utility.GuidTryParse(form.Get("ParticipantEvaluationId"), out postedParticipantEvaluationId);
 
             List<string> errors;
 
             if (User.IsInRole(MVC.Account.Actions.Local_User))
             {
-                if (!id.Equals(createdPsrGuid) && !createdPsrGuid.Equals(Guid.Empty))
+                if (!id.Equals(postedParticipantEvaluationId) && !postedParticipantEvaluationId.Equals(Guid.Empty))
                 {
-                    id = createdPsrGuid;
+                    id = postedParticipantEvaluationId;
                 }
                 if (!_partEvalSvc.GetById(id).EvaluatorId.Equals(_user.Id))
                     return RedirectToAction(MVC.ParticipantEvaluation.Edit(id));
                 if (!prepareForm(id, form, model, out errors))
                 {
                     TempData["errors"] = errors;
-                    noErrors = true;
+                    hasErrors = true;
                 }
                 var formResponse = new ParticipantEvaluationForm
                 {
@@ -623,7 +623,7 @@ namespace Survey.Web.Controllers
                 _partEvalSvc.Save(entity);
 
                 //Phase 2 - completions
-                if (noErrors.Equals(false))
+                if (hasErrors.Equals(false))
                 {
                     var participantResponseCount = entity.ParticipantResponses
                                 .Where(x => x.Criterion.CriterionType.ForceCompletionBeforeContinuation.Equals(false)).Count();
@@ -640,7 +640,7 @@ namespace Survey.Web.Controllers
                             errors.Add(item.CriterionCode + " in the required section is not completed");
 
                             TempData["errors"] = errors;
-                            noErrors = true;
+                            hasErrors = true;
                             break;
                         }
 
@@ -651,7 +651,7 @@ namespace Survey.Web.Controllers
                     }
                 }
 
-                if (entity.IsCompleted && (noErrors.Equals(false)))
+                if (entity.IsCompleted && (hasErrors.Equals(false)))
                 {
                     return RedirectToAction(MVC.ParticipantEvaluation.Views.EvaluationComplete, new { id = entity.Id });
                 }
@@ -700,16 +700,16 @@ namespace Survey.Web.Controllers
                     bool blank = false;
                     bool nonblank = false;
 
-                    var temp = model.Response[i].Split(',');
-                    for (int j = 0; j < temp.Length; j++)
+                    var values = model.Response[i].Split(',');
+                    for (int j = 0; j < values.Length; j++)
                     {
-                        if (!temp[j].Trim().Length.Equals(0))
+                        if (!values[j].Trim().Length.Equals(0))
                         {
                             //if it is integer check it
                             if (model.ValueType[i].Equals("Integer"))
                             {
                                 string error;
-                                if (!validateInteger(temp[j], model.MinValue[i], model.MaxValue[i], model.Code[i], out error))
+                                if (!validateInteger(values[j], model.MinValue[i], model.MaxValue[i], model.Code[i], out error))
                                 {
                                     errors.Add(error);
                                     noConstraintErrors = false;
