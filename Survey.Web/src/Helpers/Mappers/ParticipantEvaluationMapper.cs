@@ -109,7 +109,7 @@ namespace Survey.Web.Helpers.Mappers
             int criterionRequiredAndAnsweredCount = 0;
             // Reset before each parse so a value left by an earlier question cannot leak into this
             // one.
-            int numAnswered = int.MinValue;
+            int responseInteger = int.MinValue;
             decimal responseDecimal = 0;
             string response = string.Empty;
             for (int i = 0; i < form.EvaluationCriterionId.Length; i++)
@@ -137,7 +137,7 @@ namespace Survey.Web.Helpers.Mappers
                     {
                         partResponse.IsAnswered = true;
                         responseDecimal = 0;
-                        numAnswered = int.MinValue;
+                        responseInteger = int.MinValue;
                         Guid guid;
                         if (Utility.GuidTryParse(response, out guid))
                         {
@@ -153,9 +153,9 @@ namespace Survey.Web.Helpers.Mappers
                         {
                             // Dropdown answers that are not GUIDs take the first stored response
                             // for this criterion.
-                            Response rx = _responseSvc.GetIQueryableCollection().Where(x => x.CriterionId == partResponse.CriterionId).FirstOrDefault();
-                            partResponse.Response = rx;
-                            partResponse.ResponseId = rx.Id;
+                            Response firstResponse = _responseSvc.GetIQueryableCollection().Where(x => x.CriterionId == partResponse.CriterionId).FirstOrDefault();
+                            partResponse.Response = firstResponse;
+                            partResponse.ResponseId = firstResponse.Id;
                         }
                         
 
@@ -167,22 +167,22 @@ namespace Survey.Web.Helpers.Mappers
                         // Whole-number answers fill the typed field matching the response type;
                         // for example "1" on a Boolean question gives true and any other integer
                         // gives false.
-                        if (int.TryParse(response, out numAnswered))
+                        if (int.TryParse(response, out responseInteger))
                         {
                             if (form.ResponseTypeCode[i] == ResponseTypeCode.Boolean.ToString())
                             {
-                                partResponse.BooleanResponse = numAnswered == 1;
+                                partResponse.BooleanResponse = responseInteger == 1;
                             }
                             else if (form.ResponseTypeCode[i] == ResponseTypeCode.Multiplier.ToString()
                                 || form.ResponseTypeCode[i] == ResponseTypeCode.Survey.ToString()
                                 || form.ResponseTypeCode[i] == ResponseTypeCode.Dropdown.ToString())
                             {
-                                partResponse.IntegerResponse = numAnswered;
+                                partResponse.IntegerResponse = responseInteger;
                             }
                             else
                             {
-                                partResponse.IntegerResponse = numAnswered;
-                                partResponse.TextualResponse = numAnswered.ToString();
+                                partResponse.IntegerResponse = responseInteger;
+                                partResponse.TextualResponse = responseInteger.ToString();
                             }
                         }
                         else
@@ -229,10 +229,10 @@ namespace Survey.Web.Helpers.Mappers
                         ParticipantResponse governingParticipantResponse = partResponseCollection.Where(x => x.CriterionCode == criterion.GovernedBy).FirstOrDefault();
                         if (governingParticipantResponse != null && governingParticipantResponse.Response.DisablesCriterion)
                         {
-                            foreach (string lst in criterion.GoverningResponses)
+                            foreach (string governingResponse in criterion.GoverningResponses)
                             {
                                 Guid guid;
-                                if (Utility.GuidTryParse(lst, out guid))
+                                if (Utility.GuidTryParse(governingResponse, out guid))
                                 {
                                     if (governingParticipantResponse.Response.Id.Equals(guid))
                                     {
@@ -284,14 +284,14 @@ namespace Survey.Web.Helpers.Mappers
         {
             ParticipantEvaluationForm form = new ParticipantEvaluationForm();
             List<ParticipantEvaluationForm> forms = new List<ParticipantEvaluationForm>();
-            foreach (ParticipantEvaluation lst in evaluations)
+            foreach (ParticipantEvaluation evaluation in evaluations)
             {
-                if (lst.CaseOpeningDate == DateTime.MinValue)
-                    lst.CaseOpeningDate = DateTime.Now;
-                form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(lst);
-                form.CaseOpeningDate = lst.CaseOpeningDate == null ? string.Empty : lst.CaseOpeningDate.Value.ToShortDateString();
-                form.ReviewPeriodEnd = lst.ReviewPeriodEnd.ToShortDateString();
-                form.ReviewPeriodStart = lst.ReviewPeriodStart.ToShortDateString();
+                if (evaluation.CaseOpeningDate == DateTime.MinValue)
+                    evaluation.CaseOpeningDate = DateTime.Now;
+                form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(evaluation);
+                form.CaseOpeningDate = evaluation.CaseOpeningDate == null ? string.Empty : evaluation.CaseOpeningDate.Value.ToShortDateString();
+                form.ReviewPeriodEnd = evaluation.ReviewPeriodEnd.ToShortDateString();
+                form.ReviewPeriodStart = evaluation.ReviewPeriodStart.ToShortDateString();
                 forms.Add(form);
             }
             return forms.ToArray();
