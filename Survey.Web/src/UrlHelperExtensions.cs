@@ -15,14 +15,14 @@ namespace Survey.Web
         public static string Action<TController>(this UrlHelper urlHelper, Expression<Func<TController, object>> actionExpression)
         {
             // Get the controller
-            var area = MvcHelperExtensions.GetControllerName(typeof(TController));
+            var controller = MvcHelperExtensions.GetControllerName(typeof(TController));
 
             // Get the action
             var action = MvcHelperExtensions.GetActionName(actionExpression);
 
             // The variable holds the controller name and is passed as the controller, not as an
             // area.
-            return urlHelper.Action(action, area);
+            return urlHelper.Action(action, controller);
         }
 
         /// <summary>
@@ -31,12 +31,12 @@ namespace Survey.Web
         public static string Action<TController>(this UrlHelper urlHelper, Expression<Func<TController, object>> actionExpression, object values)
         {
             // Get the controller
-            var area = MvcHelperExtensions.GetControllerName(typeof(TController));
+            var controller = MvcHelperExtensions.GetControllerName(typeof(TController));
 
             // Get the action
             var action = MvcHelperExtensions.GetActionName(actionExpression);
 
-            return urlHelper.Action(action, area, values);
+            return urlHelper.Action(action, controller, values);
         }
     }
 }

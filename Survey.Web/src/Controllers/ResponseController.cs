@@ -64,11 +64,11 @@ namespace Survey.Web.Controllers
             if (User.IsInRole(MVC.Evaluation.Actions.Author))
             {
                 var service = ObjectFactory.GetInstance<IResponseService>();
-                var indicators = service.GetAll().Where(x => x.CriterionId == id).OrderBy(x => x.Tuple);
-                var criterion = new Response { CriterionId = id };
-                criterion.Tuple = indicators.Count() + 1;
-                criterion.Points = criterion.Tuple;
-                var viewModel = _mapper.Map(criterion);
+                var responses = service.GetAll().Where(x => x.CriterionId == id).OrderBy(x => x.Tuple);
+                var response = new Response { CriterionId = id };
+                response.Tuple = responses.Count() + 1;
+                response.Points = response.Tuple;
+                var viewModel = _mapper.Map(response);
                 return View(MVC.Response.Views.Edit, viewModel);
             }
             else

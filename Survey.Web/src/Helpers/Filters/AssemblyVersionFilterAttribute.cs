@@ -31,11 +31,11 @@ namespace Survey.Web.Helpers.Filters
             AddTheVersionToTheViewData(filterContext, versionString);
         }
 
-        private void AddTheVersionToTheViewData(ActionExecutingContext filterContext, string referrer)
+        private void AddTheVersionToTheViewData(ActionExecutingContext filterContext, string version)
         {
             // Add throws if the key is already present, so the filter must run only once per
             // action.
-            filterContext.Controller.ViewData.Add(AssemblyVersion, referrer);
+            filterContext.Controller.ViewData.Add(AssemblyVersion, version);
         }
     }
 }

@@ -58,9 +58,9 @@ namespace Survey.Web.Helpers.Mappers
             model.SpecialInstructions = message.SpecialInstructions;
         }
 
-        public CriterionAuthorForm Map(Criterion criteria)
+        public CriterionAuthorForm Map(Criterion criterion)
         {
-            return Map<Criterion, CriterionAuthorForm>(criteria);
+            return Map<Criterion, CriterionAuthorForm>(criterion);
         }
 
         /// <summary>
@@ -68,9 +68,9 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         public override Criterion Map(CriterionAuthorForm message)
         {
-            var criteria = new Criterion();
-            MapToModel(message, criteria);
-            return criteria;
+            var criterion = new Criterion();
+            MapToModel(message, criterion);
+            return criterion;
         }
 
         public CriterionAuthorForm[] Map(Criterion[] criteria)

@@ -60,9 +60,9 @@ namespace Survey.Web.Helpers.Mappers
             model.Evaluation = message.Evaluation;
         }
 
-        public CriterionForm Map(Criterion criteria)
+        public CriterionForm Map(Criterion criterion)
         {
-            return Map<Criterion, CriterionForm>(criteria);
+            return Map<Criterion, CriterionForm>(criterion);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Survey.Web.Helpers.Mappers
         /// <summary>
         /// Both overloads, single and array, produce author forms for editing criteria.
         /// </summary>
-        CriterionAuthorForm Map(Criterion criteria);
+        CriterionAuthorForm Map(Criterion criterion);
         CriterionAuthorForm[] Map(Criterion[] criteria);
         CriterionAuthorForm[] GetCriteriaForEvaluation(Evaluation evaluation);
     }

@@ -9,7 +9,7 @@ namespace Survey.Web.Helpers.Mappers
     /// </summary>
     public interface ICriterionMapper : IMapper<Criterion, CriterionForm>
     {
-        CriterionForm Map(Criterion criteria);
+        CriterionForm Map(Criterion criterion);
         CriterionForm[] Map(Criterion[] criteria);
         /// <summary>
         /// Also fills Responses; CriterionMapper orders them by Tuple.

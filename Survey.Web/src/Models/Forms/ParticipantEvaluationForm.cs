@@ -102,9 +102,9 @@ namespace Survey.Web.Models.Forms
         {
             get
             {
-                var criterionService = ObjectFactory.GetInstance<ICriterionTypeService>();
-                CriterionType[] criteria = criterionService.GetAll();
-                return new SelectList(criteria, "Id", "Code");
+                var criterionTypeService = ObjectFactory.GetInstance<ICriterionTypeService>();
+                CriterionType[] criterionTypes = criterionTypeService.GetAll();
+                return new SelectList(criterionTypes, "Id", "Code");
             }
         }
         public ParticipantResponse[] ParticipantResponse { get; set; }

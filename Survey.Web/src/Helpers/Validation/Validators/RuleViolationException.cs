@@ -11,11 +11,11 @@ namespace Survey.Web.Helpers.Validation.Validators
         /// Holds the list passed in at construction; it is not copied, so later changes by the
         /// caller show here.
         /// </summary>
-        private List<RuleViolation> ii;
+        private List<RuleViolation> _ruleValidationIssues;
         public List<RuleViolation> RuleValidationIssues
         {
-            get { return ii; }
-            private set{ii= value;}
+            get { return _ruleValidationIssues; }
+            private set{_ruleValidationIssues= value;}
         }
 
         /// <summary>
