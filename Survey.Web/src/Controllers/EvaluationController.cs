@@ -26,7 +26,7 @@ namespace Survey.Web.Controllers
         public readonly string Name = "Evaluation";
 
         public EvaluationController(IEvaluationRepository repository, IEvaluationMapper mapper, ISecurityContext securityContext)
-            : base((IRepository<Evaluation>)repository, (IMapper<Evaluation, EvaluationForm>)mapper)
+            : base(repository, mapper)
         {
             _repository = repository;
             _mapper = mapper;
@@ -111,8 +111,7 @@ namespace Survey.Web.Controllers
                     // Id is excluded from binding and keeps its default. EvaluationTypeId comes
                     // from the app setting; a missing or badly formed value throws and is caught
                     // below.
-                    string evaluationType = ConfigurationManager.AppSettings["EvaluationTypeId"];
-                    model.EvaluationTypeId = new Guid(evaluationType);
+                    model.EvaluationTypeId = new Guid(ConfigurationManager.AppSettings["EvaluationTypeId"]);
                     model.ModifiedBy = _user.FullName;
                     
                     if (ModelState.IsValid)

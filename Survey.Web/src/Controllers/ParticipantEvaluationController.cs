@@ -206,8 +206,7 @@ namespace Survey.Web.Controllers
         [RequireAuthenticationFilter]
         public virtual ActionResult ViewSubmittedSurveys(Guid? evaluationId, Guid? jurisdictionId)
         {
-            string backLink = string.Concat("ViewSubmittedSurveys?evaluationId=", evaluationId, "+jurisdictionId=", jurisdictionId);
-            ViewData["BackLink"] = backLink;
+            ViewData["BackLink"] = string.Concat("ViewSubmittedSurveys?evaluationId=", evaluationId, "+jurisdictionId=", jurisdictionId);
 
             var model = new ParticipantEvaluationIndexForm();
             model.EvaluationId = evaluationId.GetValueOrDefault();
@@ -386,10 +385,9 @@ namespace Survey.Web.Controllers
 
                         /////// ENTITY SAVED here
 
-                        var formSubmit = model;
                         //Create the Participant Response
-                        formSubmit.ParticipantResponseForm = _partRepMapper.Map(model);
-                        return View(MVC.ParticipantEvaluation.Views.Edit, formSubmit);
+                        model.ParticipantResponseForm = _partRepMapper.Map(model);
+                        return View(MVC.ParticipantEvaluation.Views.Edit, model);
                     }
 
                     return View(model);
@@ -468,11 +466,10 @@ namespace Survey.Web.Controllers
                         formSubmit.Id = newPartEval.Id;
                         formSubmit.EvaluationId = newPartEval.Evaluation.Id;
 
-                        var final = formSubmit;
                         //from partEval send dependent survey Id and also take the CaseId and Mappers
-                        final.ParticipantResponseForm = _partRepMapper.Map(formSubmit);
+                        formSubmit.ParticipantResponseForm = _partRepMapper.Map(formSubmit);
 
-                        return View(MVC.ParticipantEvaluation.Views.Edit, final);
+                        return View(MVC.ParticipantEvaluation.Views.Edit, formSubmit);
                     }
                     else //Back to normal, return to index
                     {
@@ -668,11 +665,6 @@ namespace Survey.Web.Controllers
         /// </summary>
         private bool prepareForm(Guid id, FormCollection form, ParticipantSubmitResponseForm model, out List<string> errors)
         {
-            var response = new ParticipantResponse() 
-            { 
-                ParticipantEvaluationId = id 
-            };
-            var rel = new List<ParticipantResponse>();
             model.ParticipantEvaluationId = id;
             errors = new List<string>();
             bool noConstraintErrors = true;
