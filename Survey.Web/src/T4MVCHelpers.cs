@@ -7,7 +7,6 @@ internal static class T4MVCHelpers {
     public static string ProcessVirtualPath(string virtualPath) {
         
         // Converts the app-relative path (e.g. ~/Content/img.png) to an absolute one (e.g. /appname/Content/img.png).
-        string resolvedUrl = System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
-        return resolvedUrl;
+        return System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
     }
 }

@@ -61,9 +61,7 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         public new EvaluationForm Map(Evaluation evaluation)
         {
-            var form = new EvaluationForm();
-            // Replaces the instance created above; only the base mapper's result is returned.
-            form = base.Map(evaluation);
+            var form = base.Map(evaluation);
             form.CriterionForm = _criterionMapper.GetCriteriaForEvaluation(evaluation);
             form.CriterionAuthorForm = _criterionAuthorMapper.GetCriteriaForEvaluation(evaluation);
             return form;

@@ -70,8 +70,7 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         public ParticipantEvaluationForm Map(ParticipantEvaluation participation)
         {
-            ParticipantEvaluationForm form = new ParticipantEvaluationForm();
-            form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(participation);
+            ParticipantEvaluationForm form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(participation);
 
             // An unset opening date is replaced with now on the stored object itself, so the form
             // shows today.
@@ -98,8 +97,8 @@ namespace Survey.Web.Helpers.Mappers
             participantEvaluation.ModifiedBy = evalForm.ModifiedBy;
             ParticipantSubmitResponseForm form = evalForm.ParticipantSubmitResponseForm;
             List<ParticipantResponse> partResponseCollection = new List<ParticipantResponse>();
-            ParticipantResponse partResponse = new ParticipantResponse();
-            Criterion criterion = new Criterion();
+            ParticipantResponse partResponse;
+            Criterion criterion;
             // Criteria are sorted by Ordinal so the lookup below sees them in display order; the
             // form arrays, not this array, drive the loop.
             Criterion[] criteria = _criterionSvc.GetAllForEvaluation(
@@ -268,8 +267,7 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         public ParticipantEvaluationForm MapWithCriterion(ParticipantEvaluation participation)
         {
-            ParticipantEvaluationForm form = new ParticipantEvaluationForm();
-            form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(participation);
+            ParticipantEvaluationForm form = this.Map<ParticipantEvaluation, ParticipantEvaluationForm>(participation);
 
             if (participation.CaseOpeningDate == DateTime.MinValue)
                 participation.CaseOpeningDate = DateTime.Now;
@@ -282,7 +280,7 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         public ParticipantEvaluationForm[] Map(ParticipantEvaluation[] evaluations)
         {
-            ParticipantEvaluationForm form = new ParticipantEvaluationForm();
+            ParticipantEvaluationForm form;
             List<ParticipantEvaluationForm> forms = new List<ParticipantEvaluationForm>();
             foreach (ParticipantEvaluation evaluation in evaluations)
             {
@@ -320,10 +318,8 @@ namespace Survey.Web.Helpers.Mappers
         /// </summary>
         private Response GetResponse(Criterion[] criteria, string key, Guid guid)
         {
-            Response response = new Response();
             Criterion criterion = criteria.Where(x => x.Code == key).FirstOrDefault();
-            response = criterion.Responses.Where(x => x.Id == guid).FirstOrDefault();
-            return response;
+            return criterion.Responses.Where(x => x.Id == guid).FirstOrDefault();
         }
         #endregion
 
