@@ -22,7 +22,7 @@ namespace Survey.Web
         {
             ProfileCommon profile = Create(userName) as ProfileCommon;
 
-            if (profile.UserId.ToString() == "00000000-0000-0000-0000-000000000000")
+            if (profile.UserId.ToString() == Guid.Empty.ToString())
             {
                 Controllers.AccountController account = new Controllers.AccountController();
                 Guid guid = account.GetUserId(userName);
@@ -219,7 +219,7 @@ namespace Survey.Web
                 try
                 {
                     if (GetPropertyValue("UserId") != null && !string.IsNullOrEmpty(GetPropertyValue("UserId").ToString())
-                        && (!GetPropertyValue("UserId").ToString().Equals(Guid.Empty.ToString()) || GetPropertyValue("UserId").ToString() != "00000000-0000-0000-0000-000000000000"))
+                        && (!GetPropertyValue("UserId").ToString().Equals(Guid.Empty.ToString()) || GetPropertyValue("UserId").ToString() != Guid.Empty.ToString()))
                     {
                         return (Guid)GetPropertyValue("UserId");
 

@@ -13,7 +13,7 @@ namespace Survey.Web.Controllers
 
         protected ViewResult NotAuthorizedView
         {
-            get { return View("NotAuthorized"); }
+            get { return View(ViewPages.NotAuthorized); }
         }
 
      #endregion
