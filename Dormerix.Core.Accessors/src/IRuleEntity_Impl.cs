@@ -17,8 +17,8 @@ namespace Dormerix.Core
             // type or changing the assembly version breaks every accessor at type initialization.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.IRuleEntity");
         }
-        public IRuleEntity_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
-            : base(a)
+        public IRuleEntity_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target)
+            : base(target)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -30,9 +30,9 @@ namespace Dormerix.Core
         }
         
         /// <summary>Attaches a shadow object to the specified test target.</summary>
-        public static IRuleEntity_Impl AttachShadow(object a)
+        public static IRuleEntity_Impl AttachShadow(object target)
         {
-            return new IRuleEntity_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new IRuleEntity_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>Calls the shadowed GetRuleViolations method.</summary>
@@ -41,9 +41,9 @@ namespace Dormerix.Core
         {
             // Empty type and argument arrays select the parameterless overload; a name-only lookup
             // could match an overload with parameters.
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((List<RuleViolation>)(object)m_privateObject.Invoke("GetRuleViolations", a, b));
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            return ((List<RuleViolation>)m_privateObject.Invoke("GetRuleViolations", paramTypes, paramValues));
         }
         
         /// <summary>Calls the shadowed OnValidate method.</summary>
@@ -51,9 +51,9 @@ namespace Dormerix.Core
         public virtual void OnValidate()
         {
             // An empty signature pins the call to the zero-argument OnValidate overload.
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("OnValidate", a, b);
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("OnValidate", paramTypes, paramValues);
         }
     }
 }

@@ -16,8 +16,8 @@ namespace Dormerix.Core
             // TypeInitializationException on first use.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.RuleViolation");
         }
-        public RuleViolation_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
-            : base(a)
+        public RuleViolation_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target)
+            : base(target)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -29,9 +29,9 @@ namespace Dormerix.Core
         }
         
         /// <summary>Attaches a shadow object to the specified test target.</summary>
-        public static RuleViolation_Accessor AttachShadow(object a)
+        public static RuleViolation_Accessor AttachShadow(object target)
         {
-            return new RuleViolation_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new RuleViolation_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>Gets or sets the shadowed PropertyName property.</summary>
@@ -41,20 +41,20 @@ namespace Dormerix.Core
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_PropertyName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_PropertyName", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_PropertyName", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PropertyName@1")]
             set
             {
                 // The setter signature is fixed to string so reflection picks
                 // set_PropertyName(string) even if other overloads exist.
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_PropertyName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_PropertyName", paramTypes, paramValues);
             }
         }
         
@@ -67,32 +67,30 @@ namespace Dormerix.Core
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PropertyValue@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(object);
-                object[] d = b;
-                int e = 0;
-                object g = value;
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(object);
+                object argument = value;
 
                 // Null passes through unchanged; a non-null shadow is unwrapped so the real target
                 // receives the underlying object rather than the accessor wrapper.
                 if (value != null) {
 
-                    object c = g;
-                    Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow f = (c as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                    object original = argument;
+                    Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (original as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
 
                     // Without this unwrapping, passing another accessor would store the wrapper
                     // itself in PropertyValue.
-                    if ((c is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                        g = f.Target;
+                    if ((original is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
+                        argument = shadow.Target;
                     }
                     else {
-                        g = c;
+                        argument = original;
                     }
                 }
 
-                d[e] = g;
-                m_privateObject.Invoke("set_PropertyValue", a, b);
+                paramValues[0] = argument;
+                m_privateObject.Invoke("set_PropertyValue", paramTypes, paramValues);
             }
         }
         
@@ -103,18 +101,18 @@ namespace Dormerix.Core
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ErrorMessage@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_ErrorMessage", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_ErrorMessage", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ErrorMessage@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_ErrorMessage", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ErrorMessage", paramTypes, paramValues);
             }
         }
     }

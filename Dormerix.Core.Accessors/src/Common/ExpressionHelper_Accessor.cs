@@ -14,8 +14,8 @@ namespace Dormerix.Core.Common
             // though nothing else is called.
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Common.ExpressionHelper");
         }
-        public ExpressionHelper_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
-            : base(a)
+        public ExpressionHelper_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target)
+            : base(target)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -27,11 +27,11 @@ namespace Dormerix.Core.Common
         }
         
         /// <summary>Attaches a shadow object to the specified test target.</summary>
-        public static ExpressionHelper_Accessor AttachShadow(object a)
+        public static ExpressionHelper_Accessor AttachShadow(object target)
         {
             // AttachShadow wraps any object as the target; an object of the wrong type fails only
             // on the first member call.
-            return new ExpressionHelper_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new ExpressionHelper_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
     }
 }

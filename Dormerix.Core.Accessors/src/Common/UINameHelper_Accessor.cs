@@ -15,8 +15,8 @@ namespace Dormerix.Core.Common
         {
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Common.UINameHelper");
         }
-        public UINameHelper_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
-            : base(a)
+        public UINameHelper_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target)
+            : base(target)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -28,9 +28,9 @@ namespace Dormerix.Core.Common
         }
         
         /// <summary>Attaches a shadow object to the specified test target.</summary>
-        public static UINameHelper_Accessor AttachShadow(object a)
+        public static UINameHelper_Accessor AttachShadow(object target)
         {
-            return new UINameHelper_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new UINameHelper_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>Calls the shadowed BuildIdFrom method.</summary>
@@ -39,72 +39,70 @@ namespace Dormerix.Core.Common
         {
             // Two parameters, an Expression and an object; the signature separates this overload
             // from BuildIdFrom with one argument.
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(System.Linq.Expressions.Expression);
-            a[1] = typeof(object);
-            b[0] = ((object)(expression));
-            object[] d = b;
+            System.Type[] paramTypes = new System.Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(System.Linq.Expressions.Expression);
+            paramTypes[1] = typeof(object);
+            paramValues[0] = expression;
             // Slot 1 holds value; the expression in slot 0 is passed without unwrapping.
-            int e = 1;
-            object g = value;
+            object argument = value;
 
             // Null value passes as null; an accessor value is replaced by its target before the
             // static call.
             if (value != null) {
 
-                object c = g;
-                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow f = (c as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
+                object original = argument;
+                Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = (original as Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow);
 
-                if ((c is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
-                    g = f.Target;
+                if ((original is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
+                    argument = shadow.Target;
                 }
                 else {
-                    g = c;
+                    argument = original;
                 }
             }
 
-            d[e] = g;
+            paramValues[1] = argument;
             // InvokeStatic is used because the method is static on the target; calling it through
             // m_privateObject would need an instance.
-            return ((string)(object)m_privateType.InvokeStatic("BuildIdFrom", a, b));
+            return ((string)m_privateType.InvokeStatic("BuildIdFrom", paramTypes, paramValues));
         }
         
         /// <summary>Calls the shadowed BuildNameFrom method.</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BuildNameFrom@1")]
         public static string BuildNameFrom(System.Linq.Expressions.Expression expression)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Linq.Expressions.Expression);
-            b[0] = ((object)(expression));
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Linq.Expressions.Expression);
+            paramValues[0] = expression;
             // The expression is passed as is; it is not checked against null before the call.
-            return ((string)(object)m_privateType.InvokeStatic("BuildNameFrom", a, b));
+            return ((string)m_privateType.InvokeStatic("BuildNameFrom", paramTypes, paramValues));
         }
         
         /// <summary>Calls the shadowed ExtractIndexValueFrom method.</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ExtractIndexValueFrom@1")]
         public static System.Nullable<int> ExtractIndexValueFrom(System.Linq.Expressions.Expression expression)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Linq.Expressions.Expression);
-            b[0] = ((object)(expression));
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Linq.Expressions.Expression);
+            paramValues[0] = expression;
             // Nullable<int>: a null result comes back as a null reference and unboxes to an empty
             // Nullable<int>.
-            return ((System.Nullable<int>)(object)m_privateType.InvokeStatic("ExtractIndexValueFrom", a, b));
+            return ((System.Nullable<int>)m_privateType.InvokeStatic("ExtractIndexValueFrom", paramTypes, paramValues));
         }
         
         /// <summary>Calls the shadowed BuildIdFrom method.</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BuildIdFrom@1")]
         public static string BuildIdFrom(System.Linq.Expressions.Expression expression)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Linq.Expressions.Expression);
-            b[0] = ((object)(expression));
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Linq.Expressions.Expression);
+            paramValues[0] = expression;
             // The single-argument overload, chosen by the signature holding only Expression.
-            return ((string)(object)m_privateType.InvokeStatic("BuildIdFrom", a, b));
+            return ((string)m_privateType.InvokeStatic("BuildIdFrom", paramTypes, paramValues));
         }
     }
 }

@@ -12,8 +12,8 @@ namespace Dormerix.Core.Domain.Model
         {
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Domain.Model.User");
         }
-        public User_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
-            : base(a)
+        public User_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target)
+            : base(target)
         {
         }
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -25,20 +25,20 @@ namespace Dormerix.Core.Domain.Model
         }
         
         /// <summary>Attaches a shadow object to the specified test target.</summary>
-        public static User_Accessor AttachShadow(object a)
+        public static User_Accessor AttachShadow(object target)
         {
-            return new User_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new User_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>Calls the shadowed IsAdmin method.</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IsAdmin@0")]
         public virtual bool IsAdmin()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
+            System.Type[] paramTypes = new System.Type[0];
+            object[] paramValues = new object[0];
             // IsAdmin runs on the wrapped User, so the result depends on that instance's current
             // state, such as its Username.
-            return ((bool)(object)m_privateObject.Invoke("IsAdmin", a, b));
+            return ((bool)m_privateObject.Invoke("IsAdmin", paramTypes, paramValues));
         }
         
         /// <summary>Gets or sets the shadowed Username property.</summary>
@@ -48,20 +48,20 @@ namespace Dormerix.Core.Domain.Model
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Username@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_Username", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_Username", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Username@1")]
             set
             {
                 // Each string setter fixes its parameter type to string so the matching set_
                 // method is found.
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Username", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Username", paramTypes, paramValues);
             }
         }
         
@@ -72,18 +72,18 @@ namespace Dormerix.Core.Domain.Model
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FullName@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_FullName", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_FullName", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FullName@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_FullName", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_FullName", paramTypes, paramValues);
             }
         }
         
@@ -94,18 +94,18 @@ namespace Dormerix.Core.Domain.Model
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_EmailAddress@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_EmailAddress", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_EmailAddress", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_EmailAddress@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_EmailAddress", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_EmailAddress", paramTypes, paramValues);
             }
         }
         
@@ -116,19 +116,19 @@ namespace Dormerix.Core.Domain.Model
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_PasswordHash@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_PasswordHash", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_PasswordHash", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PasswordHash@1")]
             set
             {
                 // The hash is passed through as given; this accessor neither hashes nor checks it.
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_PasswordHash", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_PasswordHash", paramTypes, paramValues);
             }
         }
         
@@ -139,20 +139,20 @@ namespace Dormerix.Core.Domain.Model
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_PasswordSalt@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(object)m_privateObject.Invoke("get_PasswordSalt", a, b));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)m_privateObject.Invoke("get_PasswordSalt", paramTypes, paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PasswordSalt@1")]
             set
             {
                 // Salt and hash are set independently; a test that changes one must keep them
                 // consistent itself.
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_PasswordSalt", a, b);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_PasswordSalt", paramTypes, paramValues);
             }
         }
         
@@ -163,7 +163,7 @@ namespace Dormerix.Core.Domain.Model
             get
             {
                 // Read with GetStaticField, so no User instance is needed; there is no setter.
-                return ((string)(object)m_privateType.GetStaticField("ADMIN_USERNAME"));
+                return ((string)m_privateType.GetStaticField("ADMIN_USERNAME"));
             }
         }
     }
