@@ -51,7 +51,7 @@ namespace Dormerix.Core.Common
             paramValues[0] = ((object)(getMethods));
             paramValues[1] = ((object)(nameToSearch));
             // A null result passes through the cast, so callers must allow for no match.
-            return (MethodInfo)(((MethodInfo)(m_privateType.InvokeStatic("FindModelMethodByName", paramTypes, paramValues))));
+            return ((MethodInfo)(m_privateType.InvokeStatic("FindModelMethodByName", paramTypes, paramValues)));
         }
 
         [Shadowing("FindModelPropertyByName@2")]
@@ -65,7 +65,7 @@ namespace Dormerix.Core.Common
             paramTypes[1] = typeof(string);
             paramValues[0] = ((object)(modelProperties));
             paramValues[1] = ((object)(nameToSearch));
-            return (PropertyInfo)(((PropertyInfo)(m_privateType.InvokeStatic("FindModelPropertyByName", paramTypes, paramValues))));
+            return ((PropertyInfo)(m_privateType.InvokeStatic("FindModelPropertyByName", paramTypes, paramValues)));
         }
 
         [Shadowing("FindProperty@1")]
@@ -78,7 +78,7 @@ namespace Dormerix.Core.Common
             paramTypes[0] = typeof(LambdaExpression);
             paramValues[0] = ((object)(lambdaExpression));
             // May return null when no property is found; the cast does not throw on null.
-            return (PropertyInfo)(((PropertyInfo)(m_privateType.InvokeStatic("FindProperty", paramTypes, paramValues))));
+            return ((PropertyInfo)(m_privateType.InvokeStatic("FindProperty", paramTypes, paramValues)));
         }
     }
 }

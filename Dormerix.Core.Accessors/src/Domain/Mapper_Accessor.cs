@@ -49,7 +49,7 @@ namespace Dormerix.Core.Domain
             // accept the accessor wrapper.
             paramValues[0] = messageValue is BaseShadow ? ((BaseShadow)messageValue).Target : messageValue;
             // The unboxing cast throws if the hidden method returns anything other than a Guid.
-            return (Guid)(((Guid)(m_privateObject.Invoke("GetIdFromMessage", paramTypes, paramValues))));
+            return ((Guid)(m_privateObject.Invoke("GetIdFromMessage", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("MapToModel@2")]
@@ -78,7 +78,7 @@ namespace Dormerix.Core.Domain
             paramTypes[0] = typeof(string);
             paramValues[0] = ((object)(value));
             // A null result unboxes to an empty nullable rather than throwing.
-            return (Nullable<DateTime>)(((Nullable<DateTime>)(m_privateType.InvokeStatic("ToDateTime", paramTypes, paramValues))));
+            return ((Nullable<DateTime>)(m_privateType.InvokeStatic("ToDateTime", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("ToInt32@1")]
@@ -90,7 +90,7 @@ namespace Dormerix.Core.Domain
             paramValues[0] = ((object)(value));
             // Casting a null result to int throws, so this only works when the hidden method
             // returns a value.
-            return (int)(((int)(m_privateType.InvokeStatic("ToInt32", paramTypes, paramValues))));
+            return ((int)(m_privateType.InvokeStatic("ToInt32", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("_repository")]
@@ -104,10 +104,10 @@ namespace Dormerix.Core.Domain
                 // accessor; otherwise the raw object is returned.
                 if (proxyType.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    tmp = ((object)(proxyType.GetMethod("AttachShadow").Invoke(null, new object[] {
-                                tmp})));
+                    tmp = proxyType.GetMethod("AttachShadow").Invoke(null, new object[] {
+                                tmp});
                 }
-                return (IRepository<TModel>)(((IRepository<TModel>)(tmp)));
+                return ((IRepository<TModel>)(tmp));
             }
         }
     }

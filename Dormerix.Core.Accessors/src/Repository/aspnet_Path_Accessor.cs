@@ -405,16 +405,16 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                object expected = (object)m_privateObject.GetField("_aspnet_PersonalizationPerUsers");
+                object fieldValue = m_privateObject.GetField("_aspnet_PersonalizationPerUsers");
                 Type targetType = typeof(EntitySet<aspnet_PersonalizationPerUser>);
                 if ((targetType.IsSubclassOf(typeof(BaseShadow)) == true))
                 {
                     MethodInfo attachShadow = targetType.GetMethod("AttachShadow");
-                    object[] args_3 = new object[1];
-                    args_3[0] = expected;
-                    expected = (object)attachShadow.Invoke(null, args_3);
+                    object[] attachArgs = new object[1];
+                    attachArgs[0] = fieldValue;
+                    fieldValue = attachShadow.Invoke(null, attachArgs);
                 }
-                return ((EntitySet<aspnet_PersonalizationPerUser>)expected);
+                return ((EntitySet<aspnet_PersonalizationPerUser>)fieldValue);
             }
             set
             {

@@ -331,7 +331,7 @@ namespace Dormerix.Core.Repository
                 // A result is wrapped in its own accessor only when the field's declared type
                 // derives from BaseShadow. Otherwise the raw field value is returned.
                 if (shadowType.IsSubclassOf(typeof(BaseShadow))) {
-                    System.Reflection.MethodInfo attachShadow = ((System.Reflection.MethodInfo)(shadowType.GetMethod("AttachShadow")));
+                    System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
                     obj = attachShadow.Invoke(null, new object[] {
                                 obj});
                 }

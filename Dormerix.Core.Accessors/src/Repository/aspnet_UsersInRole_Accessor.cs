@@ -76,7 +76,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // The result is unboxed to Guid, so a null return would throw here rather than
                 // yield Guid.Empty.
-                return (System.Guid)(object)m_privateObject.Invoke("get_UserId", types, args);
+                return (System.Guid)m_privateObject.Invoke("get_UserId", types, args);
             }
 
             [ShadowingAttribute("set_UserId@1")]
@@ -103,7 +103,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (System.Guid)(object)m_privateObject.Invoke("get_RoleId", types, args);
+                return (System.Guid)m_privateObject.Invoke("get_RoleId", types, args);
             }
 
             [ShadowingAttribute("set_RoleId@1")]
@@ -130,7 +130,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // This goes through the property getter, so for a lazily loaded association the
                 // related role may be fetched at this point.
-                return (aspnet_Role)(object)m_privateObject.Invoke("get_aspnet_Role", types, args);
+                return (aspnet_Role)m_privateObject.Invoke("get_aspnet_Role", types, args);
             }
 
             [ShadowingAttribute("set_aspnet_Role@1")]
@@ -157,7 +157,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (aspnet_User)(object)m_privateObject.Invoke("get_aspnet_User", types, args);
+                return (aspnet_User)m_privateObject.Invoke("get_aspnet_User", types, args);
             }
 
             [ShadowingAttribute("set_aspnet_User@1")]
@@ -300,7 +300,7 @@ namespace Dormerix.Core.Repository
             {
                 // Reading the backing field bypasses the getter, and writing it in the setter
                 // below raises no change notifications.
-                return (System.Guid)(object)m_privateObject.GetField("_UserId");
+                return (System.Guid)m_privateObject.GetField("_UserId");
             }
 
             set
@@ -317,7 +317,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (System.Guid)(object)m_privateObject.GetField("_RoleId");
+                return (System.Guid)m_privateObject.GetField("_RoleId");
             }
 
             set
@@ -364,7 +364,7 @@ namespace Dormerix.Core.Repository
                 // This is a static field of the shadowed type. Replacing it affects every instance
                 // in the application domain, including ones used by other tests, until it is set
                 // back.
-                return (System.ComponentModel.PropertyChangingEventArgs)(object)m_privateType.GetStaticField("emptyChangingEventArgs");
+                return (System.ComponentModel.PropertyChangingEventArgs)m_privateType.GetStaticField("emptyChangingEventArgs");
             }
             set
             {

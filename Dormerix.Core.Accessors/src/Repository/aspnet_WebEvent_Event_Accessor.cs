@@ -71,7 +71,7 @@ namespace Dormerix.Core.Repository
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
                 // A reference type is cast here, so a null EventId passes through as null.
-                return (string)(object)m_privateObject.Invoke("get_EventId", types, args);
+                return (string)m_privateObject.Invoke("get_EventId", types, args);
             }
 
             [ShadowingAttribute("set_EventId@1")]
@@ -100,7 +100,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // A DateTime is unboxed, so a null returned from Invoke would throw here. The
                 // value's Kind is returned exactly as stored, with no conversion to UTC applied.
-                return (System.DateTime)(object)m_privateObject.Invoke("get_EventTimeUtc", types, args);
+                return (System.DateTime)m_privateObject.Invoke("get_EventTimeUtc", types, args);
             }
 
             [ShadowingAttribute("set_EventTimeUtc@1")]
@@ -129,7 +129,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // This is read independently of EventTimeUtc, and nothing here keeps the two times
                 // consistent with each other.
-                return (System.DateTime)(object)m_privateObject.Invoke("get_EventTime", types, args);
+                return (System.DateTime)m_privateObject.Invoke("get_EventTime", types, args);
             }
 
             [ShadowingAttribute("set_EventTime@1")]
@@ -154,7 +154,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_EventType", types, args);
+                return (string)m_privateObject.Invoke("get_EventType", types, args);
             }
 
             [ShadowingAttribute("set_EventType@1")]
@@ -181,7 +181,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // The decimal is unboxed without conversion, so the underlying member must return
                 // a decimal, not another numeric type.
-                return (decimal)(object)m_privateObject.Invoke("get_EventSequence", types, args);
+                return (decimal)m_privateObject.Invoke("get_EventSequence", types, args);
             }
 
             [ShadowingAttribute("set_EventSequence@1")]
@@ -208,7 +208,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (decimal)(object)m_privateObject.Invoke("get_EventOccurrence", types, args);
+                return (decimal)m_privateObject.Invoke("get_EventOccurrence", types, args);
             }
 
             [ShadowingAttribute("set_EventOccurrence@1")]
@@ -235,7 +235,7 @@ namespace Dormerix.Core.Repository
                 object[] args = new object[0];
                 // This unboxes to int, so a null return would throw NullReferenceException instead
                 // of yielding zero.
-                return (int)(object)m_privateObject.Invoke("get_EventCode", types, args);
+                return (int)m_privateObject.Invoke("get_EventCode", types, args);
             }
 
             [ShadowingAttribute("set_EventCode@1")]
@@ -262,7 +262,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (int)(object)m_privateObject.Invoke("get_EventDetailCode", types, args);
+                return (int)m_privateObject.Invoke("get_EventDetailCode", types, args);
             }
 
             [ShadowingAttribute("set_EventDetailCode@1")]
@@ -288,7 +288,7 @@ namespace Dormerix.Core.Repository
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
                 // Strings are returned as stored, so null and an empty string stay distinct.
-                return (string)(object)m_privateObject.Invoke("get_Message", types, args);
+                return (string)m_privateObject.Invoke("get_Message", types, args);
             }
 
             [ShadowingAttribute("set_Message@1")]
@@ -313,7 +313,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_ApplicationPath", types, args);
+                return (string)m_privateObject.Invoke("get_ApplicationPath", types, args);
             }
 
             [ShadowingAttribute("set_ApplicationPath@1")]
@@ -338,7 +338,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_ApplicationVirtualPath", types, args);
+                return (string)m_privateObject.Invoke("get_ApplicationVirtualPath", types, args);
             }
 
             [ShadowingAttribute("set_ApplicationVirtualPath@1")]
@@ -363,7 +363,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_MachineName", types, args);
+                return (string)m_privateObject.Invoke("get_MachineName", types, args);
             }
 
             [ShadowingAttribute("set_MachineName@1")]
@@ -388,7 +388,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_RequestUrl", types, args);
+                return (string)m_privateObject.Invoke("get_RequestUrl", types, args);
             }
 
             [ShadowingAttribute("set_RequestUrl@1")]
@@ -415,7 +415,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_ExceptionType", types, args);
+                return (string)m_privateObject.Invoke("get_ExceptionType", types, args);
             }
 
             [ShadowingAttribute("set_ExceptionType@1")]
@@ -440,7 +440,7 @@ namespace Dormerix.Core.Repository
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Details", types, args);
+                return (string)m_privateObject.Invoke("get_Details", types, args);
             }
 
             [ShadowingAttribute("set_Details@1")]
@@ -585,7 +585,7 @@ namespace Dormerix.Core.Repository
             {
                 // This is a direct field read, so it sees the stored value even if the getter
                 // would compute or transform it.
-                return (string)(object)m_privateObject.GetField("_EventId");
+                return (string)m_privateObject.GetField("_EventId");
             }
 
             set
@@ -604,7 +604,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (System.DateTime)(object)m_privateObject.GetField("_EventTimeUtc");
+                return (System.DateTime)m_privateObject.GetField("_EventTimeUtc");
             }
 
             set
@@ -623,7 +623,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (System.DateTime)(object)m_privateObject.GetField("_EventTime");
+                return (System.DateTime)m_privateObject.GetField("_EventTime");
             }
 
             set
@@ -640,7 +640,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_EventType");
+                return (string)m_privateObject.GetField("_EventType");
             }
 
             set
@@ -659,7 +659,7 @@ namespace Dormerix.Core.Repository
             {
                 // A direct field write or read here leaves EventOccurrence untouched. Any relation
                 // between the two values is not enforced.
-                return (decimal)(object)m_privateObject.GetField("_EventSequence");
+                return (decimal)m_privateObject.GetField("_EventSequence");
             }
 
             set
@@ -676,7 +676,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (decimal)(object)m_privateObject.GetField("_EventOccurrence");
+                return (decimal)m_privateObject.GetField("_EventOccurrence");
             }
 
             set
@@ -693,7 +693,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (int)(object)m_privateObject.GetField("_EventCode");
+                return (int)m_privateObject.GetField("_EventCode");
             }
 
             set
@@ -712,7 +712,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (int)(object)m_privateObject.GetField("_EventDetailCode");
+                return (int)m_privateObject.GetField("_EventDetailCode");
             }
 
             set
@@ -729,7 +729,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_Message");
+                return (string)m_privateObject.GetField("_Message");
             }
 
             set
@@ -746,7 +746,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_ApplicationPath");
+                return (string)m_privateObject.GetField("_ApplicationPath");
             }
 
             set
@@ -763,7 +763,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_ApplicationVirtualPath");
+                return (string)m_privateObject.GetField("_ApplicationVirtualPath");
             }
 
             set
@@ -780,7 +780,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_MachineName");
+                return (string)m_privateObject.GetField("_MachineName");
             }
 
             set
@@ -797,7 +797,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_RequestUrl");
+                return (string)m_privateObject.GetField("_RequestUrl");
             }
 
             set
@@ -814,7 +814,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_ExceptionType");
+                return (string)m_privateObject.GetField("_ExceptionType");
             }
 
             set
@@ -831,7 +831,7 @@ namespace Dormerix.Core.Repository
         {
             get
             {
-                return (string)(object)m_privateObject.GetField("_Details");
+                return (string)m_privateObject.GetField("_Details");
             }
 
             set
@@ -850,7 +850,7 @@ namespace Dormerix.Core.Repository
             get
             {
                 // This static field is shared by all instances of the shadowed type.
-                return (System.ComponentModel.PropertyChangingEventArgs)(object)m_privateType.GetStaticField("emptyChangingEventArgs");
+                return (System.ComponentModel.PropertyChangingEventArgs)m_privateType.GetStaticField("emptyChangingEventArgs");
             }
             set
             {

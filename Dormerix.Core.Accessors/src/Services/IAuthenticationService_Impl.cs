@@ -48,7 +48,7 @@ namespace Dormerix.Core.Services
             paramValues[0] = ((object)(user));
             paramValues[1] = ((object)(password));
             // Unboxing to bool throws if the hidden call returns null.
-            return (bool)(((bool)(m_privateObject.Invoke("PasswordMatches", paramTypes, paramValues))));
+            return ((bool)(m_privateObject.Invoke("PasswordMatches", paramTypes, paramValues)));
         }
     }
 }

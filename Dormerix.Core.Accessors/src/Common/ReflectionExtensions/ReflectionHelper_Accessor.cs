@@ -47,7 +47,7 @@ namespace Dormerix.Core.Common.ReflectionExtensions
             paramTypes[0] = typeof(Type);
             paramValues[0] = ((object)(type));
             // The array is returned as given, with no copying or per-element wrapping.
-            return (MethodInfo[])(((MethodInfo[])(m_privateType.InvokeStatic("GetPublicNoArgMethods", paramTypes, paramValues))));
+            return ((MethodInfo[])(m_privateType.InvokeStatic("GetPublicNoArgMethods", paramTypes, paramValues)));
         }
 
         [Shadowing("GetPublicGetProperties@1")]
@@ -58,7 +58,7 @@ namespace Dormerix.Core.Common.ReflectionExtensions
             paramTypes[0] = typeof(Type);
             paramValues[0] = ((object)(type));
             // The cast throws if the hidden method returns an array of any other element type.
-            return (PropertyInfo[])(((PropertyInfo[])(m_privateType.InvokeStatic("GetPublicGetProperties", paramTypes, paramValues))));
+            return ((PropertyInfo[])(m_privateType.InvokeStatic("GetPublicGetProperties", paramTypes, paramValues)));
         }
     }
 }

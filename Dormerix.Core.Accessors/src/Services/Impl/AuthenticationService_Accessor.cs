@@ -49,7 +49,7 @@ namespace Dormerix.Core.Services.Impl
             paramValues[1] = ((object)(password));
             // The hidden method is invoked on the wrapped instance, so its injected dependencies
             // are the ones in use.
-            return (bool)(((bool)(m_privateObject.Invoke("PasswordMatches", paramTypes, paramValues))));
+            return ((bool)(m_privateObject.Invoke("PasswordMatches", paramTypes, paramValues)));
         }
 
         [Shadowing("_cryptographer")]
@@ -59,7 +59,7 @@ namespace Dormerix.Core.Services.Impl
             {
                 // Reads the private field as stored; it is returned without wrapping and may be
                 // null if never set.
-                return (ICryptographer)(((ICryptographer)(m_privateObject.GetField("_cryptographer"))));
+                return ((ICryptographer)(m_privateObject.GetField("_cryptographer")));
             }
         }
     }

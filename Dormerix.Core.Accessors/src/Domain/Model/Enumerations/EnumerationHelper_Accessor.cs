@@ -48,7 +48,7 @@ namespace Dormerix.Core.Domain.Model.Enumerations
             // found.
             paramTypes[0] = typeof(Type);
             paramValues[0] = ((object)(enumerationType));
-            return (System.Collections.Generic.IEnumerable<Enumeration>)(((System.Collections.Generic.IEnumerable<Enumeration>)(m_privateType.InvokeStatic("GetAll", paramTypes, paramValues))));
+            return ((System.Collections.Generic.IEnumerable<Enumeration>)(m_privateType.InvokeStatic("GetAll", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("FromValue@2")]
@@ -63,7 +63,7 @@ namespace Dormerix.Core.Domain.Model.Enumerations
             paramValues[0] = ((object)(enumerationType));
             // The int is boxed into the argument array before the call.
             paramValues[1] = ((object)(enumerationValue));
-            return (Enumeration)(((Enumeration)(m_privateType.InvokeStatic("FromValue", paramTypes, paramValues))));
+            return ((Enumeration)(m_privateType.InvokeStatic("FromValue", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("FromValueOrDefault@2")]
@@ -76,7 +76,7 @@ namespace Dormerix.Core.Domain.Model.Enumerations
             paramValues[0] = ((object)(enumerationType));
             paramValues[1] = ((object)(enumerationValue));
             // The cast allows a null result, which is what a default lookup can return.
-            return (Enumeration)(((Enumeration)(m_privateType.InvokeStatic("FromValueOrDefault", paramTypes, paramValues))));
+            return ((Enumeration)(m_privateType.InvokeStatic("FromValueOrDefault", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("FromDisplayNameOrDefault@2")]
@@ -90,7 +90,7 @@ namespace Dormerix.Core.Domain.Model.Enumerations
             paramValues[1] = ((object)(displayName));
             // A null display name is passed through unchanged; how it is handled depends on the
             // hidden method.
-            return (Enumeration)(((Enumeration)(m_privateType.InvokeStatic("FromDisplayNameOrDefault", paramTypes, paramValues))));
+            return ((Enumeration)(m_privateType.InvokeStatic("FromDisplayNameOrDefault", paramTypes, paramValues)));
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Dormerix.Core.Domain.Model.Enumerations
                 // so it works even when the accessor is not public.
                 System.Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (int)(((int)(m_privateObject.Invoke("get_DisplayOrder", paramTypes, paramValues))));
+                return ((int)(m_privateObject.Invoke("get_DisplayOrder", paramTypes, paramValues)));
             }
             [Shadowing("set_DisplayOrder@1")]
             set
