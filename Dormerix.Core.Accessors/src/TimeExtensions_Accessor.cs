@@ -20,8 +20,8 @@ namespace Dormerix.Core
                                              "Dormerix.Core.TimeExtensions" );
         }
 
-        public TimeExtensions_Accessor( PrivateObject a )
-            : base( a )
+        public TimeExtensions_Accessor( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -33,9 +33,9 @@ namespace Dormerix.Core
             }
         }
 
-        public static TimeExtensions_Accessor AttachShadow( object a )
+        public static TimeExtensions_Accessor AttachShadow( object target )
         {
-            return new TimeExtensions_Accessor( new PrivateObject( a , m_privateType ) );
+            return new TimeExtensions_Accessor( new PrivateObject( target , m_privateType ) );
         }
 
         /// <summary>

@@ -29,8 +29,8 @@ namespace Dormerix.Core.Repository {
         /// Wraps an existing PrivateObject; every member below reads and writes through it, so it
         /// must wrap a ScheduleE instance.
         /// </summary>
-        public ScheduleE_Accessor(PrivateObject a) :
-                base(a) {
+        public ScheduleE_Accessor(PrivateObject target) :
+                base(target) {
         }
         public static PrivateType ShadowedType {
             get {
@@ -41,8 +41,8 @@ namespace Dormerix.Core.Repository {
         /// Attaches to an existing ScheduleE without copying it, so changes made through the shadow
         /// are seen by the caller's object.
         /// </summary>
-        public static ScheduleE_Accessor AttachShadow(object a) {
-            return new ScheduleE_Accessor(new PrivateObject(a, m_privateType));
+        public static ScheduleE_Accessor AttachShadow(object target) {
+            return new ScheduleE_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// Explicit interface events route subscriptions to the target's own add and remove

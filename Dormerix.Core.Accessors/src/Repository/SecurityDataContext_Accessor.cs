@@ -21,8 +21,8 @@ namespace Dormerix.Core.Repository
                                              "Dormerix.Core.Repository.SecurityDataContext" );
         }
 
-        public SecurityDataContext_Accessor( PrivateObject a )
-            : base( a )
+        public SecurityDataContext_Accessor( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -34,11 +34,11 @@ namespace Dormerix.Core.Repository
             }
         }
 
-        public static SecurityDataContext_Accessor AttachShadow( object a )
+        public static SecurityDataContext_Accessor AttachShadow( object target )
         {
             // The argument must be a live SecurityDataContext; tables returned below stay bound to
             // that context and its connection.
-            return new SecurityDataContext_Accessor( new PrivateObject( a , m_privateType ) );
+            return new SecurityDataContext_Accessor( new PrivateObject( target , m_privateType ) );
         }
 
         /// <summary>

@@ -20,8 +20,8 @@ namespace Dormerix.Core.Repository {
             m_privateType = new PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Repository.aspnet_Application");
         }
         
-        public aspnet_Application_Accessor(PrivateObject a) : 
-                base(a) {
+        public aspnet_Application_Accessor(PrivateObject target) : 
+                base(target) {
         }
         
         public static PrivateType ShadowedType {
@@ -34,8 +34,8 @@ namespace Dormerix.Core.Repository {
         /// Wraps any existing record instance for private access; the object must be an instance of
         /// the shadowed type, otherwise the PrivateObject construction fails.
         /// </summary>
-        public static aspnet_Application_Accessor AttachShadow(object a) {
-            return new aspnet_Application_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_Application_Accessor AttachShadow(object target) {
+            return new aspnet_Application_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("ApplicationName")]

@@ -33,8 +33,8 @@ namespace Dormerix.Core.Repository{
         /// The PrivateObject is kept by the base class. Every member here reads and writes the
         /// wrapped entity through it, so the shadow stores no state of its own.
         /// </summary>
-        public aspnet_Membership_Accessor(PrivateObject a) : 
-                base(a) {
+        public aspnet_Membership_Accessor(PrivateObject target) : 
+                base(target) {
         }
         
         public static PrivateType ShadowedType {
@@ -47,8 +47,8 @@ namespace Dormerix.Core.Repository{
         /// Wraps an existing entity so tests can reach its private members. The object passed in
         /// must be an instance of the shadowed type, or member lookups through the wrapper fail.
         /// </summary>
-        public static aspnet_Membership_Accessor AttachShadow(object a) {
-            return new aspnet_Membership_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_Membership_Accessor AttachShadow(object target) {
+            return new aspnet_Membership_Accessor(new PrivateObject(target, m_privateType));
         }
 		
 		[ShadowingAttribute("ApplicationId")]

@@ -19,8 +19,8 @@ namespace Dormerix.Core.Repository
             // every use of this accessor fails with a type initialization error.
             m_privateType = new PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Repository.aspnet_PersonalizationPerUser");
         }
-        public aspnet_PersonalizationPerUser_Accessor(PrivateObject a) : 
-                base(a) {
+        public aspnet_PersonalizationPerUser_Accessor(PrivateObject target) : 
+                base(target) {
         }
         /// <summary>
         /// Exposes the same PrivateType instance that all accessors of this class share, so static
@@ -35,8 +35,8 @@ namespace Dormerix.Core.Repository
         /// Wraps an existing entity instance without copying it; writes through the returned
         /// accessor change that very object.
         /// </summary>
-        public static aspnet_PersonalizationPerUser_Accessor AttachShadow(object a) {
-            return new aspnet_PersonalizationPerUser_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_PersonalizationPerUser_Accessor AttachShadow(object target) {
+            return new aspnet_PersonalizationPerUser_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("Id")]
         public System.Guid Id {
@@ -362,8 +362,8 @@ namespace Dormerix.Core.Repository
             // stops this type from initializing.
             m_privateType = new PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Repository.aspnet_Profile");
         }
-        public aspnet_Profile_Accessor(PrivateObject a) : 
-                base(a) {
+        public aspnet_Profile_Accessor(PrivateObject target) : 
+                base(target) {
         }
         public static PrivateType ShadowedType {
             get {
@@ -374,8 +374,8 @@ namespace Dormerix.Core.Repository
         /// Wraps the given profile object in place; the object must be an aspnet_Profile or later
         /// reflective calls fail.
         /// </summary>
-        public static aspnet_Profile_Accessor AttachShadow(object a) {
-            return new aspnet_Profile_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_Profile_Accessor AttachShadow(object target) {
+            return new aspnet_Profile_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("UserId")]
         public System.Guid UserId {

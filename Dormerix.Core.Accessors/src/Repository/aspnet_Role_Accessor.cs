@@ -31,8 +31,8 @@ namespace Dormerix.Core.Repository
         /// The PrivateObject passed in must already wrap an aspnet_Role. Nothing here checks the
         /// type, so a mismatch shows up only when the first member is called.
         /// </summary>
-        public aspnet_Role_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        public aspnet_Role_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
+                base(target) {
         }
 
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType {
@@ -45,8 +45,8 @@ namespace Dormerix.Core.Repository
         /// Use this to wrap an existing entity. The PrivateObject is built against the stored
         /// PrivateType, so the object must be an aspnet_Role or one of its subclasses.
         /// </summary>
-        public static aspnet_Role_Accessor AttachShadow(object a) {
-            return new aspnet_Role_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_Role_Accessor AttachShadow(object target) {
+            return new aspnet_Role_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

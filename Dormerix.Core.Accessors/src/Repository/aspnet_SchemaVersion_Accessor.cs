@@ -25,8 +25,8 @@ namespace Dormerix.Core.Repository
             m_privateType = new PrivateType("Dormerix.Core, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Dormerix.Core.Repository.aspnet_SchemaVersion");
         }
 
-        public aspnet_SchemaVersion_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        public aspnet_SchemaVersion_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
+                base(target) {
         }
 
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType {
@@ -39,8 +39,8 @@ namespace Dormerix.Core.Repository
         /// The object must be an aspnet_SchemaVersion. The PrivateObject is bound to the stored
         /// PrivateType, and no type check happens here.
         /// </summary>
-        public static aspnet_SchemaVersion_Accessor AttachShadow(object a) {
-            return new aspnet_SchemaVersion_Accessor(new PrivateObject(a, m_privateType));
+        public static aspnet_SchemaVersion_Accessor AttachShadow(object target) {
+            return new aspnet_SchemaVersion_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

@@ -16,8 +16,8 @@ namespace Dormerix.Core.Services
                                              "Dormerix.Core.Services.ICryptographer" );
         }
 
-        public ICryptographer_Impl( PrivateObject a )
-            : base( a )
+        public ICryptographer_Impl( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -29,9 +29,9 @@ namespace Dormerix.Core.Services
             }
         }
 
-        public static ICryptographer_Impl AttachShadow( object a )
+        public static ICryptographer_Impl AttachShadow( object target )
         {
-            return new ICryptographer_Impl( new PrivateObject( a , m_privateType ) );
+            return new ICryptographer_Impl( new PrivateObject( target , m_privateType ) );
         }
 
         [ShadowingAttribute("CreateSalt@0")]

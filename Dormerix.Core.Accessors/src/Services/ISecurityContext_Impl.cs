@@ -17,8 +17,8 @@ namespace Dormerix.Core.Services
                                              "Dormerix.Core.Services.ISecurityContext" );
         }
 
-        public ISecurityContext_Impl( PrivateObject a )
-            : base( a )
+        public ISecurityContext_Impl( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -30,11 +30,11 @@ namespace Dormerix.Core.Services
             }
         }
 
-        public static ISecurityContext_Impl AttachShadow( object a )
+        public static ISecurityContext_Impl AttachShadow( object target )
         {
             // The wrapped object must implement ISecurityContext, or the invoke below fails at
             // call time.
-            return new ISecurityContext_Impl( new PrivateObject( a , m_privateType ) );
+            return new ISecurityContext_Impl( new PrivateObject( target , m_privateType ) );
         }
 
         [ShadowingAttribute("GetCurrentUser@0")]

@@ -25,8 +25,8 @@ namespace Dormerix.Core.Domain.Model.Enumerations
                                              "Dormerix.Core.Domain.Model.Enumerations.YesNo" );
         }
 
-        public YesNo_Accessor( PrivateObject a )
-            : base( a )
+        public YesNo_Accessor( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -38,11 +38,11 @@ namespace Dormerix.Core.Domain.Model.Enumerations
             }
         }
 
-        public static YesNo_Accessor AttachShadow( object a )
+        public static YesNo_Accessor AttachShadow( object target )
         {
             // Wraps an existing YesNo instance; the object must be of the shadowed type for member
             // lookups to resolve.
-            return new YesNo_Accessor( new PrivateObject( a , m_privateType ) );
+            return new YesNo_Accessor( new PrivateObject( target , m_privateType ) );
         }
 
         [ShadowingAttribute("IsTrue")]

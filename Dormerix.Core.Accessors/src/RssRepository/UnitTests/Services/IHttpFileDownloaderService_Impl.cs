@@ -19,8 +19,8 @@ namespace RssRepository.UnitTests.Services
                                              "RssRepository.UnitTests.Services.IHttpFileDownloaderService" );
         }
 
-        public IHttpFileDownloaderService_Impl( PrivateObject a )
-            : base( a )
+        public IHttpFileDownloaderService_Impl( PrivateObject target )
+            : base( target )
         {
         }
 
@@ -32,9 +32,9 @@ namespace RssRepository.UnitTests.Services
             }
         }
 
-        public static IHttpFileDownloaderService_Impl AttachShadow( object a )
+        public static IHttpFileDownloaderService_Impl AttachShadow( object target )
         {
-            return new IHttpFileDownloaderService_Impl( new PrivateObject( a , m_privateType ) );
+            return new IHttpFileDownloaderService_Impl( new PrivateObject( target , m_privateType ) );
         }
 
         [ShadowingAttribute("GetStringFromUrl@1")]
