@@ -98,16 +98,16 @@ namespace Dormerix.Core.Domain
         {
             get
             {
-                object tmp = m_privateObject.GetField("_repository");
+                object fieldValue = m_privateObject.GetField("_repository");
                 Type proxyType = typeof(IRepository<TModel>);
                 // The field is wrapped in a shadow only when the declared type is itself an
                 // accessor; otherwise the raw object is returned.
                 if (proxyType.IsSubclassOf(typeof(BaseShadow)))
                 {
-                    tmp = proxyType.GetMethod("AttachShadow").Invoke(null, new object[] {
-                                tmp});
+                    fieldValue = proxyType.GetMethod("AttachShadow").Invoke(null, new object[] {
+                                fieldValue});
                 }
-                return ((IRepository<TModel>)(tmp));
+                return ((IRepository<TModel>)(fieldValue));
             }
         }
     }
