@@ -34,10 +34,10 @@ namespace Dormerix.Core {
                 object wrappedObjectResult = m_privateType.GetStaticField("Now");
                 global::System.Type wrapperType = typeof(global::System.Func<System.DateTime>);
                 if (wrapperType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) {
-                    global::System.Reflection.MethodInfo MI = (wrapperType).GetMethod("AttachShadow");
-                    object[] pa = new object[] {
+                    global::System.Reflection.MethodInfo attachShadow = (wrapperType).GetMethod("AttachShadow");
+                    object[] attachArgs = new object[] {
                             wrappedObjectResult};
-                    wrappedObjectResult = MI.Invoke(null, pa);
+                    wrappedObjectResult = attachShadow.Invoke(null, attachArgs);
                 }
                 // A null field comes back as null, because casting null to a delegate type does
                 // not throw.
