@@ -57,25 +57,25 @@ namespace Dormerix.Core.Repository{
             // array passed to Invoke, here 0 for a getter and 1 for a setter.
             [ShadowingAttribute("get_ApplicationId@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Reflection returns the value boxed. Unboxing to Guid throws if the entity's
                 // property type ever changes, or if the call returns null.
-                return ((global::System.Guid)(m_privateObject.Invoke("get_ApplicationId", ps, a)));
+                return ((global::System.Guid)(m_privateObject.Invoke("get_ApplicationId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ApplicationId@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // The parameter types pick the exact overload to call. A mismatch with the
                 // entity's real signature makes the member lookup fail at run time, not at compile
                 // time.
-                ps[0] = typeof(global::System.Guid);
-                a[0] = value;
+                paramTypes[0] = typeof(global::System.Guid);
+                paramValues[0] = value;
 				// This runs the entity's own setter, so any logic in that setter also runs. The
 				// underscore-prefixed members further down write the backing field directly and
 				// skip that logic.
-				m_privateObject.Invoke("set_ApplicationId", ps, a);
+				m_privateObject.Invoke("set_ApplicationId", paramTypes, paramValues);
             }
         }
         
@@ -83,17 +83,17 @@ namespace Dormerix.Core.Repository{
         public global::System.Guid UserId {
             [ShadowingAttribute("get_UserId@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.Guid)(m_privateObject.Invoke("get_UserId", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.Guid)(m_privateObject.Invoke("get_UserId", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_UserId@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Guid);
-                a[0] = value;
-				m_privateObject.Invoke("set_UserId", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Guid);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_UserId", paramTypes, paramValues);
             }
         }
         
@@ -101,17 +101,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String Password {
             [ShadowingAttribute("get_Password@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_Password", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_Password", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Password@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_Password", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_Password", paramTypes, paramValues);
             }
         }
         
@@ -119,18 +119,18 @@ namespace Dormerix.Core.Repository{
         public global::System.Int32 PasswordFormat {
             [ShadowingAttribute("get_PasswordFormat@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Unboxed to Int32, so a null or non-integer return value throws here.
-                return ((global::System.Int32)(m_privateObject.Invoke("get_PasswordFormat", ps, a)));
+                return ((global::System.Int32)(m_privateObject.Invoke("get_PasswordFormat", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_PasswordFormat@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Int32);
-                a[0] = value;
-				m_privateObject.Invoke("set_PasswordFormat", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_PasswordFormat", paramTypes, paramValues);
             }
         }
         
@@ -138,17 +138,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String PasswordSalt {
             [ShadowingAttribute("get_PasswordSalt@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_PasswordSalt", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_PasswordSalt", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_PasswordSalt@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_PasswordSalt", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_PasswordSalt", paramTypes, paramValues);
             }
         }
         
@@ -156,17 +156,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String MobilePIN {
             [ShadowingAttribute("get_MobilePIN@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_MobilePIN", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_MobilePIN", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_MobilePIN@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_MobilePIN", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_MobilePIN", paramTypes, paramValues);
             }
         }
         
@@ -174,17 +174,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String Email {
             [ShadowingAttribute("get_Email@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_Email", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_Email", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Email@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_Email", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_Email", paramTypes, paramValues);
             }
         }
         
@@ -192,17 +192,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String LoweredEmail {
             [ShadowingAttribute("get_LoweredEmail@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_LoweredEmail", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_LoweredEmail", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_LoweredEmail@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_LoweredEmail", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_LoweredEmail", paramTypes, paramValues);
             }
         }
         
@@ -210,17 +210,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String PasswordQuestion {
             [ShadowingAttribute("get_PasswordQuestion@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_PasswordQuestion", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_PasswordQuestion", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_PasswordQuestion@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_PasswordQuestion", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_PasswordQuestion", paramTypes, paramValues);
             }
         }
         
@@ -228,17 +228,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String PasswordAnswer {
             [ShadowingAttribute("get_PasswordAnswer@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_PasswordAnswer", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_PasswordAnswer", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_PasswordAnswer@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_PasswordAnswer", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_PasswordAnswer", paramTypes, paramValues);
             }
         }
         
@@ -246,19 +246,19 @@ namespace Dormerix.Core.Repository{
         public global::System.Boolean IsApproved {
             [ShadowingAttribute("get_IsApproved@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Unboxed to Boolean. It throws if the underlying property stops being a
                 // non-nullable bool.
-                return ((global::System.Boolean)(m_privateObject.Invoke("get_IsApproved", ps, a)));
+                return ((global::System.Boolean)(m_privateObject.Invoke("get_IsApproved", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_IsApproved@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Boolean);
-                a[0] = value;
-				m_privateObject.Invoke("set_IsApproved", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Boolean);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_IsApproved", paramTypes, paramValues);
             }
         }
         
@@ -266,17 +266,17 @@ namespace Dormerix.Core.Repository{
         public global::System.Boolean IsLockedOut {
             [ShadowingAttribute("get_IsLockedOut@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.Boolean)(m_privateObject.Invoke("get_IsLockedOut", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.Boolean)(m_privateObject.Invoke("get_IsLockedOut", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_IsLockedOut@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Boolean);
-                a[0] = value;
-				m_privateObject.Invoke("set_IsLockedOut", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Boolean);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_IsLockedOut", paramTypes, paramValues);
             }
         }
         
@@ -284,19 +284,19 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime CreateDate {
             [ShadowingAttribute("get_CreateDate@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Unboxed to DateTime, so a change to a nullable date type on the entity breaks
                 // this cast.
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_CreateDate", ps, a)));
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_CreateDate", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_CreateDate@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_CreateDate", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_CreateDate", paramTypes, paramValues);
             }
         }
         
@@ -304,17 +304,17 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime LastLoginDate {
             [ShadowingAttribute("get_LastLoginDate@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastLoginDate", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastLoginDate", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_LastLoginDate@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_LastLoginDate", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_LastLoginDate", paramTypes, paramValues);
             }
         }
         
@@ -322,17 +322,17 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime LastPasswordChangedDate {
             [ShadowingAttribute("get_LastPasswordChangedDate@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastPasswordChangedDate", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastPasswordChangedDate", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_LastPasswordChangedDate@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_LastPasswordChangedDate", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_LastPasswordChangedDate", paramTypes, paramValues);
             }
         }
         
@@ -340,17 +340,17 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime LastLockoutDate {
             [ShadowingAttribute("get_LastLockoutDate@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastLockoutDate", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_LastLockoutDate", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_LastLockoutDate@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_LastLockoutDate", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_LastLockoutDate", paramTypes, paramValues);
             }
         }
         
@@ -358,21 +358,21 @@ namespace Dormerix.Core.Repository{
         public global::System.Int32 FailedPasswordAttemptCount {
             [ShadowingAttribute("get_FailedPasswordAttemptCount@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Returns the counter as stored. No range is enforced by the shadow in either
                 // direction.
-                return ((global::System.Int32)(m_privateObject.Invoke("get_FailedPasswordAttemptCount", ps, a)));
+                return ((global::System.Int32)(m_privateObject.Invoke("get_FailedPasswordAttemptCount", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_FailedPasswordAttemptCount@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Int32);
-                a[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
 				// Any Int32 value, including a negative one, is passed to the entity's setter
 				// unchanged.
-				m_privateObject.Invoke("set_FailedPasswordAttemptCount", ps, a);
+				m_privateObject.Invoke("set_FailedPasswordAttemptCount", paramTypes, paramValues);
             }
         }
         
@@ -380,17 +380,17 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime FailedPasswordAttemptWindowStart {
             [ShadowingAttribute("get_FailedPasswordAttemptWindowStart@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_FailedPasswordAttemptWindowStart", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_FailedPasswordAttemptWindowStart", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_FailedPasswordAttemptWindowStart@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_FailedPasswordAttemptWindowStart", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_FailedPasswordAttemptWindowStart", paramTypes, paramValues);
             }
         }
         
@@ -398,17 +398,17 @@ namespace Dormerix.Core.Repository{
         public global::System.Int32 FailedPasswordAnswerAttemptCount {
             [ShadowingAttribute("get_FailedPasswordAnswerAttemptCount@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.Int32)(m_privateObject.Invoke("get_FailedPasswordAnswerAttemptCount", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.Int32)(m_privateObject.Invoke("get_FailedPasswordAnswerAttemptCount", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_FailedPasswordAnswerAttemptCount@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.Int32);
-                a[0] = value;
-				m_privateObject.Invoke("set_FailedPasswordAnswerAttemptCount", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.Int32);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_FailedPasswordAnswerAttemptCount", paramTypes, paramValues);
             }
         }
         
@@ -416,17 +416,17 @@ namespace Dormerix.Core.Repository{
         public global::System.DateTime FailedPasswordAnswerAttemptWindowStart {
             [ShadowingAttribute("get_FailedPasswordAnswerAttemptWindowStart@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.DateTime)(m_privateObject.Invoke("get_FailedPasswordAnswerAttemptWindowStart", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.DateTime)(m_privateObject.Invoke("get_FailedPasswordAnswerAttemptWindowStart", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_FailedPasswordAnswerAttemptWindowStart@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.DateTime);
-                a[0] = value;
-				m_privateObject.Invoke("set_FailedPasswordAnswerAttemptWindowStart", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.DateTime);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_FailedPasswordAnswerAttemptWindowStart", paramTypes, paramValues);
             }
         }
         
@@ -434,17 +434,17 @@ namespace Dormerix.Core.Repository{
         public global::System.String Comment {
             [ShadowingAttribute("get_Comment@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::System.String)(m_privateObject.Invoke("get_Comment", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::System.String)(m_privateObject.Invoke("get_Comment", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Comment@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::System.String);
-                a[0] = value;
-				m_privateObject.Invoke("set_Comment", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::System.String);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_Comment", paramTypes, paramValues);
             }
         }
         
@@ -457,17 +457,17 @@ namespace Dormerix.Core.Repository{
         public global::Dormerix.Core.Repository.aspnet_Application aspnet_Application {
             [ShadowingAttribute("get_aspnet_Application@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::Dormerix.Core.Repository.aspnet_Application)(m_privateObject.Invoke("get_aspnet_Application", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::Dormerix.Core.Repository.aspnet_Application)(m_privateObject.Invoke("get_aspnet_Application", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_aspnet_Application@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::Dormerix.Core.Repository.aspnet_Application);
-                a[0] = value;
-				m_privateObject.Invoke("set_aspnet_Application", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::Dormerix.Core.Repository.aspnet_Application);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_aspnet_Application", paramTypes, paramValues);
             }
         }
         
@@ -479,17 +479,17 @@ namespace Dormerix.Core.Repository{
         public global::Dormerix.Core.Repository.aspnet_User aspnet_User {
             [ShadowingAttribute("get_aspnet_User@0")]
             get {
-                Type[] ps = new Type[0];
-                object[] a = new object[0];
-                return ((global::Dormerix.Core.Repository.aspnet_User)(m_privateObject.Invoke("get_aspnet_User", ps, a)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((global::Dormerix.Core.Repository.aspnet_User)(m_privateObject.Invoke("get_aspnet_User", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_aspnet_User@1")]
             set {
-                Type[] ps = new Type[1];
-                object[] a = new object[1];
-                ps[0] = typeof(global::Dormerix.Core.Repository.aspnet_User);
-                a[0] = value;
-				m_privateObject.Invoke("set_aspnet_User", ps, a);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(global::Dormerix.Core.Repository.aspnet_User);
+                paramValues[0] = value;
+				m_privateObject.Invoke("set_aspnet_User", paramTypes, paramValues);
             }
         }
         
@@ -500,41 +500,41 @@ namespace Dormerix.Core.Repository{
         [ShadowingAttribute("add_PropertyChanging@1")]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         public void add_PropertyChanging(global::System.ComponentModel.PropertyChangingEventHandler value) {
-            Type[] ps = new Type[1];
-            object[] a = new object[1];
-            ps[0] = typeof(global::System.ComponentModel.PropertyChangingEventHandler);
-            a[0] = value;
-			m_privateObject.Invoke("add_PropertyChanging", ps, a);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(global::System.ComponentModel.PropertyChangingEventHandler);
+            paramValues[0] = value;
+			m_privateObject.Invoke("add_PropertyChanging", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("remove_PropertyChanging@1")]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         public void remove_PropertyChanging(global::System.ComponentModel.PropertyChangingEventHandler value) {
-            Type[] ps = new Type[1];
-            object[] a = new object[1];
-            ps[0] = typeof(global::System.ComponentModel.PropertyChangingEventHandler);
-            a[0] = value;
-			m_privateObject.Invoke("remove_PropertyChanging", ps, a);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(global::System.ComponentModel.PropertyChangingEventHandler);
+            paramValues[0] = value;
+			m_privateObject.Invoke("remove_PropertyChanging", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("add_PropertyChanged@1")]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         public void add_PropertyChanged(global::System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] ps = new Type[1];
-            object[] a = new object[1];
-            ps[0] = typeof(global::System.ComponentModel.PropertyChangedEventHandler);
-            a[0] = value;
-			m_privateObject.Invoke("add_PropertyChanged", ps, a);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(global::System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = value;
+			m_privateObject.Invoke("add_PropertyChanged", paramTypes, paramValues);
         }
         
         [ShadowingAttribute("remove_PropertyChanged@1")]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         public void remove_PropertyChanged(global::System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] ps = new Type[1];
-            object[] a = new object[1];
-            ps[0] = typeof(global::System.ComponentModel.PropertyChangedEventHandler);
-            a[0] = value;
-			m_privateObject.Invoke("remove_PropertyChanged", ps, a);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(global::System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = value;
+			m_privateObject.Invoke("remove_PropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -568,9 +568,9 @@ namespace Dormerix.Core.Repository{
         /// </summary>
         [ShadowingAttribute("SendPropertyChanging@0")]
         public virtual void SendPropertyChanging() {
-            Type[] ps = new Type[0];
-            object[] a = new object[0];
-			m_privateObject.Invoke("SendPropertyChanging", ps, a);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+			m_privateObject.Invoke("SendPropertyChanging", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -579,11 +579,11 @@ namespace Dormerix.Core.Repository{
         /// </summary>
         [ShadowingAttribute("SendPropertyChanged@1")]
         public virtual void SendPropertyChanged(global::System.String propertyName) {
-            Type[] ps = new Type[1];
-            object[] a = new object[1];
-            ps[0] = typeof(global::System.String);
-            a[0] = propertyName;
-			m_privateObject.Invoke("SendPropertyChanged", ps, a);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(global::System.String);
+            paramValues[0] = propertyName;
+			m_privateObject.Invoke("SendPropertyChanged", paramTypes, paramValues);
         }
 		
 		/// <summary>
