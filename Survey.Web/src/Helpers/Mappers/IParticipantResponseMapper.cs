@@ -10,7 +10,7 @@ namespace Survey.Web.Helpers.Mappers
     /// </summary>
     public interface IParticipantResponseMapper : IMapper<ParticipantResponse, ParticipantResponseForm>
     {
-        ParticipantResponseForm Map(ParticipantResponse Response);
+        ParticipantResponseForm Map(ParticipantResponse response);
 
         /// <summary>
         /// Produces the response forms held by the given evaluation form.

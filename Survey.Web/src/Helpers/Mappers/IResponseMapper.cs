@@ -11,11 +11,11 @@ namespace Survey.Web.Helpers.Mappers
     /// </summary>
     public interface IResponseMapper : IMapper<Response, ResponseForm>
     {
-        ResponseForm[] Map(Response[] response);
+        ResponseForm[] Map(Response[] responses);
         ResponseForm Map(Response response);
         /// <summary>
         /// Returns a List rather than an array, unlike the other overloads.
         /// </summary>
-        List<Response> MapsToModels(ResponseForm[] message);
+        List<Response> MapsToModels(ResponseForm[] responseForms);
     }
 }

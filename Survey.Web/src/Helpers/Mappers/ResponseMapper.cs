@@ -39,23 +39,23 @@ namespace Survey.Web.Helpers.Mappers
 		/// Builds new Response objects rather than loading stored records, so each result holds
 		/// only the form's values. A null array throws, and an empty one gives an empty list.
 		/// </summary>
-		public List<Core.Domain.Model.Response> MapsToModels(ResponseForm[] message)
+		public List<Core.Domain.Model.Response> MapsToModels(ResponseForm[] responseForms)
 		{
-			var model = new List<Core.Domain.Model.Response>();
+			var models = new List<Core.Domain.Model.Response>();
 
-			foreach (var responseForm in message)
+			foreach (var responseForm in responseForms)
 			{
 				var response = new Core.Domain.Model.Response();
 				MapToModel(responseForm, response);
-				model.Add(response);
+				models.Add(response);
 			}
 
-			return model;
+			return models;
 		}
 
-		public ResponseForm[] Map(Core.Domain.Model.Response[] response)
+		public ResponseForm[] Map(Core.Domain.Model.Response[] responses)
 		{
-			return Map<Core.Domain.Model.Response[], ResponseForm[]>(response);
+			return Map<Core.Domain.Model.Response[], ResponseForm[]>(responses);
 		}
 
 		public ResponseForm Map(Core.Domain.Model.Response response)
