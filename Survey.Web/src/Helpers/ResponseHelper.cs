@@ -12,16 +12,16 @@ namespace Survey.Web.Helpers
 	public class ResponseHelper
 	{
 		private ResponseType _type;
-		private ResponseForm[] _form;
+		private ResponseForm[] _responseForms;
 		private string[] _governingResponses;
 		private string _criteria;
 		private bool _isBranching;
 		private Guid _criterionId;
 		
-		public ResponseHelper(ResponseType responseType, string criteria, ResponseForm[] responseForm, bool isBranching, string[] governingResponses, Guid criterionId)
+		public ResponseHelper(ResponseType responseType, string criteria, ResponseForm[] responseForms, bool isBranching, string[] governingResponses, Guid criterionId)
 		{
 			_type = responseType;
-			_form = responseForm;
+			_responseForms = responseForms;
 			_criteria = criteria;
 			_isBranching = isBranching;
 			_governingResponses = governingResponses;
@@ -36,8 +36,8 @@ namespace Survey.Web.Helpers
 
 		public ResponseForm[] ResponseForm
 		{
-			get { return _form; }
-			set { _form = value; }
+			get { return _responseForms; }
+			set { _responseForms = value; }
 		}
 
 		public string Criteria
