@@ -19,7 +19,7 @@ namespace Survey.Web.Controllers
     {
         private readonly IEvaluationService _evaluationSvc;
         private readonly IParticipantEvaluationMapper _mapper;
-        private readonly IParticipantResponseMapper _partRepMapper;
+        private readonly IParticipantResponseMapper _partResponseMapper;
         private readonly IParticipantEvaluationService _partEvalSvc;
         private readonly IParticipantResponseService _partResponseSvc;
         private readonly IJurisdictionService _jurisdictionSvc;
@@ -128,12 +128,12 @@ namespace Survey.Web.Controllers
         
         #region -Constructors-
         public ParticipantEvaluationController(IParticipantEvaluationRepository repository, IParticipantEvaluationService partEvalSvc, IParticipantEvaluationMapper mapper,
-            IParticipantResponseMapper partRepMapper, IParticipantResponseService prSvc, IJurisdictionService jurisdictionSvc, IEvaluationService evaluationSvc, ICriterionService criterionSvc, IParticipantResponseService partResponseSvc, ISecurityContext securityContext)
+            IParticipantResponseMapper partResponseMapper, IParticipantResponseService prSvc, IJurisdictionService jurisdictionSvc, IEvaluationService evaluationSvc, ICriterionService criterionSvc, IParticipantResponseService partResponseSvc, ISecurityContext securityContext)
             : base(repository, mapper)
         {
             _mapper = mapper;
             _partEvalSvc = partEvalSvc;
-            _partRepMapper = partRepMapper;
+            _partResponseMapper = partResponseMapper;
             _prSvc = prSvc;
             _evaluationSvc = evaluationSvc;
             _jurisdictionSvc = jurisdictionSvc;
@@ -258,9 +258,9 @@ namespace Survey.Web.Controllers
                 #region Build 2D Rows array and RowsHref array simultaneously
                 var JurisdictionList = _jurisdictionSvc.GetAll().Where(x => x.IsReadOnly.Equals(false)).ToArray();
                 var EvaluationList = _evaluationSvc.GetAll();
-                int EvaluationListCount = EvaluationList.Count() + 1;
-                string[] row = new string[EvaluationListCount];
-                string[,] rowsHref = new string[JurisdictionList.Count(), EvaluationListCount];
+                int columnCount = EvaluationList.Count() + 1;
+                string[] row = new string[columnCount];
+                string[,] rowsHref = new string[JurisdictionList.Count(), columnCount];
                 row[0] = "Jurisdiction";
                 rowsHref[0, 0] = "Jurisdiction";
 
@@ -273,7 +273,7 @@ namespace Survey.Web.Controllers
                 int href_ctr = 0;
                 foreach (Jurisdiction jurisdiction in JurisdictionList)
                 {
-                    row = new string[EvaluationListCount];
+                    row = new string[columnCount];
                     row[0] = jurisdiction.Code;
                     var partEvalList = _partEvalSvc.GetIQueryableCollection().WithJurisdiction(jurisdiction.Id).Where(x => x.FinalSubmissionDate.HasValue.Equals(true));
                     
@@ -386,7 +386,7 @@ namespace Survey.Web.Controllers
                         /////// ENTITY SAVED here
 
                         //Create the Participant Response
-                        model.ParticipantResponseForm = _partRepMapper.Map(model);
+                        model.ParticipantResponseForm = _partResponseMapper.Map(model);
                         return View(MVC.ParticipantEvaluation.Views.Edit, model);
                     }
 
@@ -467,7 +467,7 @@ namespace Survey.Web.Controllers
                         formSubmit.EvaluationId = newPartEval.Evaluation.Id;
 
                         //from partEval send dependent survey Id and also take the CaseId and Mappers
-                        formSubmit.ParticipantResponseForm = _partRepMapper.Map(formSubmit);
+                        formSubmit.ParticipantResponseForm = _partResponseMapper.Map(formSubmit);
 
                         return View(MVC.ParticipantEvaluation.Views.Edit, formSubmit);
                     }
@@ -495,7 +495,7 @@ namespace Survey.Web.Controllers
             var pe = _partEvalSvc.GetById(id);
 
             var form = _mapper.Map(pe);
-            form.ParticipantResponseForm = _partRepMapper.Map(form);
+            form.ParticipantResponseForm = _partResponseMapper.Map(form);
             form.QuestionCount = form.ParticipantResponseForm
                 .Where(x => x.CriterionForm.IsRequired.Equals(true))
                 .Count();

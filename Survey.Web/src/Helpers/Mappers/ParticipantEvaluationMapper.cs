@@ -17,16 +17,16 @@ namespace Survey.Web.Helpers.Mappers
     public class ParticipantEvaluationMapper : AutoFormMapper<ParticipantEvaluation, ParticipantEvaluationForm>,IParticipantEvaluationMapper
     {
         private readonly IParticipantEvaluationService _partEvalSvc;
-        private readonly IParticipantResponseMapper _partRepMapper;
+        private readonly IParticipantResponseMapper _partResponseMapper;
         private readonly ICriterionService _criterionSvc;
         private readonly IResponseService _responseSvc;
 
         public ParticipantEvaluationMapper(IParticipantEvaluationRepository repository, IParticipantEvaluationService partEvalSvc, 
-           IParticipantResponseMapper partRepMapper, IResponseMapper responseMapper, ICriterionService criterionSvc, IResponseService responseSvc)
+           IParticipantResponseMapper partResponseMapper, IResponseMapper responseMapper, ICriterionService criterionSvc, IResponseService responseSvc)
             : base(repository)
         {
             _partEvalSvc = partEvalSvc;
-            _partRepMapper = partRepMapper;
+            _partResponseMapper = partResponseMapper;
             _responseSvc = responseSvc;
             _criterionSvc = criterionSvc;
            
@@ -80,7 +80,7 @@ namespace Survey.Web.Helpers.Mappers
             if (form.CaseId.Equals(0))
                 form.CaseId = null;
             form.CaseOpeningDate = participation.CaseOpeningDate == null ? String.Empty : participation.CaseOpeningDate.Value.ToShortDateString();
-            form.ParticipantResponseForm = _partRepMapper.Map(form);
+            form.ParticipantResponseForm = _partResponseMapper.Map(form);
             //Map Old Properties for Validation
             form.ResponseCount = participation.CompletedResponses;
             return form;
