@@ -32,19 +32,17 @@ namespace Dormerix.Core.Domain
             var table = _context.ScheduleEs;
             // The projection stays an IQueryable, so filters, ordering and Min/Max added by
             // callers are translated to SQL. Results are new domain objects, not tracked entities.
-            var collection = from entity in table
-                             select new ScheduleE
-                             {
-                                 Amount = entity.Amount,
-                                 NumberOfChildren = entity.NumberChildren,
-                                 EffectiveDate = entity.EffectiveDate,
-                                 MonthlyIncome = entity.MonthlyIncome,
-                                 ModifiedDate = entity.ModifiedDate,
-                                 ModifiedBy = entity.ModifiedBy,
-                                 Id = entity.Id
-                             };
-
-            return collection;
+            return from entity in table
+                   select new ScheduleE
+                   {
+                       Amount = entity.Amount,
+                       NumberOfChildren = entity.NumberChildren,
+                       EffectiveDate = entity.EffectiveDate,
+                       MonthlyIncome = entity.MonthlyIncome,
+                       ModifiedDate = entity.ModifiedDate,
+                       ModifiedBy = entity.ModifiedBy,
+                       Id = entity.Id
+                   };
         }
 
         public void Save(ScheduleE model)
