@@ -356,10 +356,9 @@ namespace Dormerix.Web.Controllers
             ViewData["PasswordLength"] = Provider.MinRequiredPasswordLength;
             ViewData["PasswordRequiredNonAlphanumeric"] = Provider.MinRequiredNonAlphanumericCharacters;
 
-            List<string> errors = new List<string>();
             AuthenticationHelper ah = new AuthenticationHelper();
             //validates the basic information that is entered into the screen. 
-            errors = ah.ValidateRegistration(userName, email, password, confirmPassword, question, answer);
+            List<string> errors = ah.ValidateRegistration(userName, email, password, confirmPassword, question, answer);
 
             //creates the base user into the system so that it can be retrieved later on to complete the profile.
             if (errors.Count == 0)

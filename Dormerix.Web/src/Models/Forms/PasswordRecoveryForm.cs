@@ -18,9 +18,7 @@ namespace Dormerix.Web.Models.Forms
  
         public List<RuleViolation> GetRuleViolations()
         {
-            var newViolations = new List<RuleViolation>();
-          
-            return newViolations;
+            return new List<RuleViolation>();
         }
 
         /// <summary>
