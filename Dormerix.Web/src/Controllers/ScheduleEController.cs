@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Web.Profile;
-using Dormerix.Core.Domain;
 using Dormerix.Core.Domain.Model;
 using Dormerix.Service;
 using Dormerix.Web.Helpers.Mappers;
@@ -63,7 +62,7 @@ namespace Dormerix.Web.Controllers
                     .OrderBy(x => x.NumberOfChildren)
                     .ToArray()
                     );
-            return View(new GridModel<ScheduleEForm> { Data = scheduleEForms.Cast<ScheduleEForm>() });
+            return View(new GridModel<ScheduleEForm> { Data = scheduleEForms });
         }
 
 
@@ -145,9 +144,7 @@ namespace Dormerix.Web.Controllers
                 // neither, the user is sent to Create.
                 if (monthlyIncome != null)
                 {
-                    // The injected service must also implement IScheduleERepository, or this cast
-                    // throws.
-                    var model = ((IScheduleERepository)_service).GetByIncome((int)monthlyIncome);
+                    var model = _service.GetByIncome((int)monthlyIncome);
                     return View(MVC.ScheduleE.Views.ScheduleE, _mapper.GetObligationForIncome(model));
                 }
                 else
