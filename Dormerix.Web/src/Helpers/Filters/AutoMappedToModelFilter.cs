@@ -19,20 +19,20 @@ namespace Dormerix.Web.Helpers.Filters
 
     public override void OnActionExecuted(ActionExecutedContext filterContext)
     {
-      object sourceModel = null;
+      object mappedModel = null;
       // When ViewData holds no _modelType entry, the model ends up null, replacing whatever the
       // action set.
       if (filterContext.Controller.ViewData.Contains(_modelType))
       {
         var source = filterContext.Controller.ViewData.Get(_modelType);
         // Needs an AutoMapper map from _modelType to _dtoType to be configured.
-        sourceModel = Mapper.Map(source, _modelType, _dtoType);
+        mappedModel = Mapper.Map(source, _modelType, _dtoType);
         // The mapped result is also kept in ViewData under _dtoType, so it can be fetched by type
         // later.
-        filterContext.Controller.ViewData.Add(sourceModel, _dtoType);
+        filterContext.Controller.ViewData.Add(mappedModel, _dtoType);
       }
 
-      filterContext.Controller.ViewData.Model = sourceModel;
+      filterContext.Controller.ViewData.Model = mappedModel;
     }
   }
 }
