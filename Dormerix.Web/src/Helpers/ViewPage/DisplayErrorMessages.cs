@@ -35,10 +35,10 @@ namespace Dormerix.Web.Helpers.ViewPage
             {
                 // The entry must be a RuleViolationException. Any other type throws
                 // InvalidCastException.
-                var violations = (RuleViolationException)_tempData["RuleValidationIssues"];
+                var exception = (RuleViolationException)_tempData["RuleValidationIssues"];
 
-                violations.RuleValidationIssues.ForEach(c =>
-                                                        errorMessages.Append("<li>" + c.ErrorMessage + "</li>"));
+                exception.RuleValidationIssues.ForEach(c =>
+                                                       errorMessages.Append("<li>" + c.ErrorMessage + "</li>"));
                 return "<ul>" + errorMessages + "</ul>";
             }
 

@@ -91,7 +91,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             }
 
             // standard build label process follow
-            var input = specification.InputId.LabelAppendHtmlCode();
+            var labelStart = specification.InputId.LabelAppendHtmlCode();
             var label = specification.InputName;
             var hasLabelAttribute = specification.PropertyInfo.HasLabelAttribute();
             if (hasLabelAttribute)
@@ -100,7 +100,7 @@ namespace Dormerix.Web.Helpers.ViewPage
             // A colon follows only when falling back to the property name, so "IncomeGross"
             // renders as "IncomeGross:". Attribute labels are used exactly as written.
             var labelText = string.Format(" for='{0}'>{1}</label>{2}", specification.InputName, label,hasLabelAttribute ? "" : ":");
-            return input + labelText;
+            return labelStart + labelText;
         }
 
         public string RequiredField(IInputSpecification specification)
