@@ -8,7 +8,7 @@ using Tarantino.Core.Commons.Model;
 namespace Survey.Service
 {
     /// <summary>
-    /// Extends the participant evaluation data-store contract with participant and jurisdiction
+    /// Extends the participant evaluation data-store contract with evaluator and jurisdiction
     /// filters.
     /// </summary>
     public interface IParticipantEvaluationService : IParticipantEvaluationRepository
@@ -16,14 +16,14 @@ namespace Survey.Service
         #region Methods
 
         /// <summary>
-        /// Returns participant evaluations for a participant
+        /// Returns participant evaluations for an evaluator
         /// </summary>
-        ParticipantEvaluation[] GetParticipantEvaluations(Guid id);
+        ParticipantEvaluation[] GetParticipantEvaluations(Guid evaluatorId);
 
         /// <summary>
-        /// Returns participant evaluations for a participant and for an evaluation
+        /// Returns participant evaluations for an evaluator and for an evaluation
         /// </summary>
-        ParticipantEvaluation[] GetParticipantEvaluations(Guid id, Evaluation evaluation);
+        ParticipantEvaluation[] GetParticipantEvaluations(Guid evaluatorId, Evaluation evaluation);
 
         
         /// <summary>

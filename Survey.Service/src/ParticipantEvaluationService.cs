@@ -145,21 +145,21 @@ namespace Survey.Service
         }
 
         /// <summary>
-        /// Gets ParticipantEvaluations by participant
+        /// Gets ParticipantEvaluations by evaluator
         /// </summary>
-        public ParticipantEvaluation[] GetParticipantEvaluations(Guid id)
+        public ParticipantEvaluation[] GetParticipantEvaluations(Guid evaluatorId)
         {
             // Reads the repository directly, not the cache, and returns the most recently modified
             // evaluations first.
-            return _repository.GetIQueryableCollection().Where(x => x.EvaluatorId == id).OrderByDescending(x => x.ModifiedDate).ToArray();
+            return _repository.GetIQueryableCollection().Where(x => x.EvaluatorId == evaluatorId).OrderByDescending(x => x.ModifiedDate).ToArray();
         }
 
         /// <summary>
-        /// Gets ParticipantEvaluations by participant and evaluation
+        /// Gets ParticipantEvaluations by evaluator and evaluation
         /// </summary>
-        public ParticipantEvaluation[] GetParticipantEvaluations(Guid id, Evaluation evaluation)
+        public ParticipantEvaluation[] GetParticipantEvaluations(Guid evaluatorId, Evaluation evaluation)
         {
-            return _repository.GetIQueryableCollection().Where(x => x.EvaluatorId == id).WithEvaluation(evaluation.Id).OrderByDescending(x => x.ModifiedDate).ToArray();
+            return _repository.GetIQueryableCollection().Where(x => x.EvaluatorId == evaluatorId).WithEvaluation(evaluation.Id).OrderByDescending(x => x.ModifiedDate).ToArray();
         }
         #endregion
 
