@@ -183,7 +183,7 @@ namespace Survey.Service
                     model.ParticipantResponses = _partResponseSvc.GetParticipantEvaluationResponses(model).ToList();
 
                 List<SurveyHistorical> surveyHistoricals = new List<SurveyHistorical>();
-                SurveyHistorical surveyHistorical = new SurveyHistorical();
+                SurveyHistorical surveyHistorical;
                
 
                 foreach (ParticipantResponse item in model.ParticipantResponses)
