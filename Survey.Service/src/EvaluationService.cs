@@ -86,24 +86,24 @@ namespace Survey.Service
 		{
             // All evaluations are loaded once per cache entry and filtered in memory, so every
             // lookup below sees the same cached objects.
-            List<Evaluation> evaluation = null;
+            List<Evaluation> evaluations = null;
 
-            evaluation = HttpContext.Current.Cache.Get("Evaluation") as List<Evaluation>;
-            if (evaluation == null)
+            evaluations = HttpContext.Current.Cache.Get("Evaluation") as List<Evaluation>;
+            if (evaluations == null)
             {
-                evaluation = _repository.GetIQueryableCollection().ToList();
+                evaluations = _repository.GetIQueryableCollection().ToList();
 
-                foreach (Evaluation ev in evaluation)
+                foreach (Evaluation ev in evaluations)
                 {
                     // Criterion types are attached only when the list is built, so a change to
                     // criterion types is not seen until the evaluation cache is cleared.
                     ev.EvaluationCriterionTypes = _criterionTypeSvc.GetDistinctForEvaluation(ev);
                 }
 
-                HttpContext.Current.Cache["Evaluation"] = evaluation;
+                HttpContext.Current.Cache["Evaluation"] = evaluations;
             }
 
-			return evaluation.AsQueryable();
+			return evaluations.AsQueryable();
 		}
 
 		/// <summary>

@@ -84,17 +84,17 @@ namespace Survey.Service
 		{
             // The full jurisdiction list is cached under one key and shared by all lookups until
             // the next Save or Delete.
-            List<Jurisdiction> jurisdiction = null;
+            List<Jurisdiction> jurisdictions = null;
 
-            jurisdiction = HttpContext.Current.Cache.Get("Jurisdiction") as List<Jurisdiction>;
-            if (jurisdiction == null)
+            jurisdictions = HttpContext.Current.Cache.Get("Jurisdiction") as List<Jurisdiction>;
+            if (jurisdictions == null)
             {
-                jurisdiction = _repository.GetIQueryableCollection().ToList();
+                jurisdictions = _repository.GetIQueryableCollection().ToList();
 
-                HttpContext.Current.Cache["Jurisdiction"] = jurisdiction;
+                HttpContext.Current.Cache["Jurisdiction"] = jurisdictions;
             }
 
-            return jurisdiction.AsQueryable();
+            return jurisdictions.AsQueryable();
 		}
 
 		/// <summary>

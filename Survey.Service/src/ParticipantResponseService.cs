@@ -99,17 +99,17 @@ namespace Survey.Service
 		{
             // Every response is loaded into a single cached list, so a lookup scans all responses
             // in memory.
-            List<ParticipantResponse> partResponse = null;
+            List<ParticipantResponse> participantResponses = null;
 
-            partResponse = HttpContext.Current.Cache.Get("ParticipantResponse") as List<ParticipantResponse>;
-            if (partResponse == null)
+            participantResponses = HttpContext.Current.Cache.Get("ParticipantResponse") as List<ParticipantResponse>;
+            if (participantResponses == null)
             {
-                partResponse = _repository.GetIQueryableCollection().ToList();
+                participantResponses = _repository.GetIQueryableCollection().ToList();
 
-                HttpContext.Current.Cache["ParticipantResponse"] = partResponse;
+                HttpContext.Current.Cache["ParticipantResponse"] = participantResponses;
             }
 
-            return partResponse.AsQueryable();
+            return participantResponses.AsQueryable();
 		}
 
 		/// <summary>
