@@ -57,14 +57,14 @@ namespace Survey.Service
             }
 		}
 
-        public void Save(ParticipantResponse[] model)
+        public void Save(ParticipantResponse[] responses)
         {
             try
             {
                 // The whole array goes to the repository in one call, and the cache is cleared
                 // around the batch, not for each row.
                 HttpContext.Current.Cache.Remove("ParticipantResponse");
-                _repository.Save(model);
+                _repository.Save(responses);
                 HttpContext.Current.Cache.Remove("ParticipantResponse");
             }
             catch (Exception)

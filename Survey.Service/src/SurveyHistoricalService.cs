@@ -48,12 +48,12 @@ namespace Survey.Service
         /// <summary>
         /// Saves a list of models to the data source
         /// </summary>
-        /// <param name="model">The model to save</param>
-        public void Save(List<SurveyHistorical> model)
+        /// <param name="records">The records to save</param>
+        public void Save(List<SurveyHistorical> records)
         {
             // No cache is touched here, unlike the other services, and the list goes to the
             // repository as given.
-            _repository.Save(model);
+            _repository.Save(records);
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Survey.Core.Domain
         /// <summary>
         /// Saves each response of the array.
         /// </summary>
-        void Save(ParticipantResponse[] model);
+        void Save(ParticipantResponse[] responses);
 
         ParticipantResponse GetParticipantResponse(System.Guid id);
     }

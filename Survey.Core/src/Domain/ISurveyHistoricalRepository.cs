@@ -9,7 +9,7 @@ namespace Survey.Core.Domain
         /// <summary>
         /// Saves each record of the list.
         /// </summary>
-        void Save(List<SurveyHistorical> model);
+        void Save(List<SurveyHistorical> records);
 
         SurveyHistorical GetSurveyHistorical(System.Guid id);
 

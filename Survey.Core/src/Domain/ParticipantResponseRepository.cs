@@ -59,9 +59,9 @@ namespace Survey.Core.Domain
         /// <summary>
         /// Saves each response of the array.
         /// </summary>
-        public void Save(ParticipantResponse[] model)
+        public void Save(ParticipantResponse[] responses)
         {
-            foreach (var item in model)
+            foreach (var item in responses)
                 Save(item);
         }
 

@@ -45,9 +45,9 @@ namespace Survey.Core.Domain
         /// <summary>
         /// Saves each record of the list.
         /// </summary>
-        public void Save(System.Collections.Generic.List<SurveyHistorical> model)
+        public void Save(System.Collections.Generic.List<SurveyHistorical> records)
         {
-            foreach (var item in model)
+            foreach (var item in records)
                 Save(item);
         }
 
