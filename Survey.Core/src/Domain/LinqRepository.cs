@@ -87,9 +87,9 @@ namespace Survey.Core.Domain
         {
             if (model == null)
                 return;
-            using (var cn = new SqlDataContext(CreateConnection()))
+            using (var context = new SqlDataContext(CreateConnection()))
             {
-                var table = cn.GetTable<TEntity>();
+                var table = context.GetTable<TEntity>();
                 var entity = model.Id == Guid.Empty ? null : table.Where(IdIs(model.Id)).SingleOrDefault();
                 var isNew = entity == null;
                 if (isNew)
@@ -97,7 +97,7 @@ namespace Survey.Core.Domain
                 Sync(entity, model);
                 if (isNew)
                     table.InsertOnSubmit(entity);
-                cn.SubmitChanges();
+                context.SubmitChanges();
                 // After an insert, AutoSync has copied the generated key back.
                 model.Id = (Guid)typeof(TEntity).GetProperty("Id").GetValue(entity, null);
             }
@@ -110,14 +110,14 @@ namespace Survey.Core.Domain
         {
             if (model == null || model.Id == Guid.Empty)
                 return;
-            using (var cn = new SqlDataContext(CreateConnection()))
+            using (var context = new SqlDataContext(CreateConnection()))
             {
-                var table = cn.GetTable<TEntity>();
+                var table = context.GetTable<TEntity>();
                 var entity = table.Where(IdIs(model.Id)).SingleOrDefault();
                 if (entity != null)
                 {
                     table.DeleteOnSubmit(entity);
-                    cn.SubmitChanges();
+                    context.SubmitChanges();
                 }
             }
         }

@@ -55,14 +55,14 @@ namespace Survey.Core.Domain
 
         public void Save(User model)
         {
-            using (var cn = new SqlDataContext())
+            using (var context = new SqlDataContext())
             {
-                var entity = cn.aspnet_Users.Where(e => e.UserId == model.Id).SingleOrDefault();
+                var entity = context.aspnet_Users.Where(e => e.UserId == model.Id).SingleOrDefault();
                 if (entity == null)
                     return;
                 entity.UserName = model.Username;
                 entity.LoweredUserName = model.Username.ToLowerInvariant();
-                cn.SubmitChanges();
+                context.SubmitChanges();
             }
         }
 
