@@ -49,7 +49,7 @@ namespace Dormerix.Core.Domain
         {
             if (model != null)
             {
-                using (var cn = new SqlDataContext())
+                using (var context = new SqlDataContext())
                 {
                     Core.Repository.ScheduleE entity;
                     try
@@ -57,7 +57,7 @@ namespace Dormerix.Core.Domain
                         // A row is identified by income and number of children, not by Id.
                         // SingleOrDefault throws if more than one row matches that pair.
                         entity =
-                            cn.ScheduleEs.Where(e => e.MonthlyIncome == model.MonthlyIncome)
+                            context.ScheduleEs.Where(e => e.MonthlyIncome == model.MonthlyIncome)
                                         .Where(e => e.NumberChildren == model.NumberOfChildren).SingleOrDefault()
                                         ?? new Core.Repository.ScheduleE();
                     }
@@ -69,10 +69,10 @@ namespace Dormerix.Core.Domain
                     // Only an entity that was not found above has an empty Id. Found entities are
                     // already tracked, and SubmitChanges updates them.
                     if (entity.Id == System.Guid.Empty)
-                        cn.ScheduleEs.InsertOnSubmit(entity);
+                        context.ScheduleEs.InsertOnSubmit(entity);
                     try
                     {
-                        cn.SubmitChanges();
+                        context.SubmitChanges();
                         // After the insert, AutoSync has copied the generated key back, so the
                         // model learns its new Id.
                         model.Id = entity.Id;
@@ -88,7 +88,7 @@ namespace Dormerix.Core.Domain
         {
             if (model != null)
             {
-                using (var cn = new SqlDataContext())
+                using (var context = new SqlDataContext())
                 {
                     try
                     {
@@ -96,11 +96,11 @@ namespace Dormerix.Core.Domain
                         // that no longer exists is also ignored.
                         if (model.Id != System.Guid.Empty)
                         {
-                            var entity = (from e in cn.ScheduleEs where e.Id == model.Id select e).SingleOrDefault();
+                            var entity = (from e in context.ScheduleEs where e.Id == model.Id select e).SingleOrDefault();
                             if (entity != null)
                             {
-                                cn.ScheduleEs.DeleteOnSubmit(entity);
-                                cn.SubmitChanges();
+                                context.ScheduleEs.DeleteOnSubmit(entity);
+                                context.SubmitChanges();
                             }
                         }
                     }
